@@ -1,0 +1,105 @@
+using MobileInventory.Classes;
+using MobileInventory.Services;
+using Xamarin.Auth;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using zendelor.entity.core.models;
+using MobileInventory.Views;
+using Xamarin.Auth.Presenters;
+using MobileInventory.View;
+using MobileInventory.ViewModels;
+using System.Threading.Tasks;
+
+namespace MobileInventory.ViewModels
+{
+    /// <summary>
+    /// Finishes sign-in: loads the user's claims, stores the credentials, logging setting and
+    /// claims in the keychain, then opens the main menu.
+    /// </summary>
+    public class LoginViewModel : BaseViewModel
+    {
+        private string Logger = "MobileInventory.ModelViews.LoginViewModel";
+        private IPageService _pageService;
+        private Dictionary<string, string> data = new Dictionary<string, string>();
+        public event EventHandler AuthFailed;
+
+        public ICommand LoginCommand;
+        public LoginViewModel(IPageService pageService)
+        {
+            _pageService = pageService;
+            LoginCommand = new Command<string>(async (Token) => await ProcessLogin(Token));
+        }
+        public async Task ProcessLogin(string Token)
+        {
+            IKeychainStore KeyChainStore = DependencyService.Get<IKeychainStore>();
+            // Claims are fetched outside the try block, so a failure here is not logged by the
+            // catch below.
+            List<RoleRuleSclaim> cl = await SecurityStore.GetUserClaims(App.APPGUID);
+            List<RoleRuleSclaim> claims = cl;
+            try
+            {
+                // The work runs in a main-thread callback, so exceptions thrown inside it do not
+                // reach the catch below.
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    if (App.User != null)
+                    {
+                        App.VerboseLogging = false;
+                        // A user with no claims for this app is sent back to a fresh login page
+                        // with an error sound.
+                        if (claims.Count > 0)
+                        {
+                            // data is a field and Dictionary.Add throws on a repeated key, so a
+                            // second login on the same instance would fail here.
+                            this.data.Add("UserName", App.User.UserName);
+                            this.data.Add("AuthToken", Token);
+                            this.data.Add("IxUser", App.User.IxUser.ToString());
+                            this.data.Add("IxLocation", App.USERLOCATION);
+                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME, this.data);
+                            Dictionary<string, string> vd = new Dictionary<string, string>();
+
+                            vd.Add("verbose", "false");
+                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME + "_Logging", vd);
+
+                            Dictionary<string, string> d4 = new Dictionary<string, string>();
+                            // Old claims are wiped before saving, so permissions removed since the
+                            // last login do not remain on the device.
+                            KeyChainStore.ClearCredentials(App.APPNAME + "_Claims");
+                            foreach (var r in claims)
+                            {
+                                // Claims are keyed by field label. Two claims with the same label
+                                // throw on Add.
+                                d4.Add(r.IxSclaimNavigation.FieldLabel, r.IxRuleNavigation.Value.ToString());
+                            }
+                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME + "_Claims", d4);
+                            // The menu reads App.APPCLAIMS when it is constructed, so it is
+                            // assigned before the main menu page is created.
+                            App.APPCLAIMS = d4;
+                            Application.Current.MainPage = new NavigationPage(new MainMenuView());
+                        }
+                        else
+                        {
+                            App.PlayAlpha(new List<string>() { "error" });
+                            LoginViewModel LoginModelView = new LoginViewModel(new PageService());
+                            Application.Current.MainPage = new LoginView(LoginModelView);
+                        }
+                    }
+                    else
+                    {
+                        LoginViewModel LoginModelView = new LoginViewModel(new PageService());
+                        Application.Current.MainPage = new LoginView(LoginModelView);
+                    }
+                });
+            }
+            catch (Exception ex)
+            {
+                await ActivityLogger.WriteErrorAsync("High", this.Logger, BaseViewModel.GetActualAsyncMethodName("ProcessLogin"), ex.Message);
+            }
+        }
+    }
+}

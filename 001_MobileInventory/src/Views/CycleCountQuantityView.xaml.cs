@@ -1,0 +1,51 @@
+using System;
+using MobileInventory.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MobileInventory.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class CycleCountQuantityView : ContentPage
+    {
+        /// <summary>
+        /// Reads and writes BindingContext, so the XAML bindings (PageTitle, IsLoading) and the
+        /// button handlers share one model; reads yield null if the context was set to another
+        /// type.
+        /// </summary>
+        public CycleCountModelView ViewModel
+        {
+            get => BindingContext as CycleCountModelView;
+            set => BindingContext = value;
+        }
+
+        public CycleCountQuantityView(CycleCountModelView viewModel)
+        {
+            // Set before InitializeComponent so bindings resolve against the model from the start.
+            this.ViewModel = viewModel;
+
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            InitializeComponent();
+        }
+
+        void OnCountDoneButtonCommand(object sender, EventArgs e)
+        {
+            // Blank input is sent as zero; Convert.ToInt32 turns null into zero too, but
+            // non-numeric, decimal or out-of-range text throws here.
+            int cycleCount = 0;
+            if(txtQuantity.Text != "")
+            {
+                cycleCount = Convert.ToInt32(txtQuantity.Text);                
+            }
+            ViewModel.OnCountDoneButtonCommand.Execute(cycleCount);
+        }
+
+        void OnCancelButtonCommand(object sender, EventArgs e)
+        {
+            ViewModel.OnCancelButtonCommand.Execute(1);
+        }
+
+
+    }
+}

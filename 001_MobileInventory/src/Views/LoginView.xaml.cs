@@ -1,0 +1,39 @@
+using System;
+using Xamarin.Auth;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using MobileInventory.ViewModels;
+
+namespace MobileInventory.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LoginView : ContentPage
+    {
+        private void OnTapGestureRecognizerTapped(object sender, EventArgs args)
+        {
+            // Tapping builds a fresh view model and page and replaces the whole main page,
+            // dropping any navigation stack.
+            LoginViewModel loginViewModel = new LoginViewModel(new PageService());
+            Application.Current.MainPage = new LoginView(loginViewModel);
+        
+        }
+
+        public LoginViewModel ViewModel
+        {
+            get => BindingContext as LoginViewModel;
+            set => BindingContext = value;
+        }
+        
+        /// <summary>
+        /// Only a successful result runs the login command, with the token as its parameter; a
+        /// failed one is ignored.
+        /// </summary>
+        public void OnAuthenticationCompleted(bool isAuthenticated, string token)
+        {
+            if (isAuthenticated)
+            {
+                ViewModel.LoginCommand.Execute(token);
+            }
+        }
+    }
+}
