@@ -6,6 +6,88 @@ using Java.Interop;
 namespace Com.Keyence.Autoid.Sdk.Scan
 {
     /// <summary>
+    /// The scanner service as the Java side declares it. Java objects that implement it are wrapped by
+    /// IScanManagerServiceInvoker; the connectors name that invoker's handlers.
+    /// </summary>
+    [Register("com/keyence/autoid/sdk/scan/IScanManagerService", "", "Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker")]
+    public partial interface IScanManagerService : IInterface
+    {
+        bool IsReading
+        {
+            [Register("isReading", "()Z", "GetIsReadingHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+            get;
+        }
+
+        [Register("addDataListener", "(Lcom/keyence/autoid/sdk/scan/IScanManagerServiceDataListener;)I", "GetAddDataListener_Lcom_keyence_autoid_sdk_scan_IScanManagerServiceDataListener_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int AddDataListener(IScanManagerServiceDataListener p0);
+
+        [Register("beginEdit", "()Z", "GetBeginEditHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        bool BeginEdit();
+
+        [Register("cancelRead", "()V", "GetCancelReadHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        void CancelRead();
+
+        [Register("checkFloatParam", "(Ljava/lang/String;F)Z", "GetCheckFloatParam_Ljava_lang_String_FHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        bool CheckFloatParam(string p0, float p1);
+
+        [Register("checkIntParam", "(Ljava/lang/String;I)Z", "GetCheckIntParam_Ljava_lang_String_IHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        bool CheckIntParam(string p0, int p1);
+
+        [Register("checkStringParam", "(Ljava/lang/String;Ljava/lang/String;)Z", "GetCheckStringParam_Ljava_lang_String_Ljava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        bool CheckStringParam(string p0, string p1);
+
+        [Register("endEdit", "()Z", "GetEndEditHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        bool EndEdit();
+
+        [Register("executeActionAsync", "(ILjava/lang/String;)V", "GetExecuteActionAsync_ILjava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        void ExecuteActionAsync(int p0, string p1);
+
+        [Register("getBooleanParam", "(Ljava/lang/String;)Z", "GetGetBooleanParam_Ljava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        bool GetBooleanParam(string p0);
+
+        [Register("getFloatParam", "(Ljava/lang/String;)F", "GetGetFloatParam_Ljava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        float GetFloatParam(string p0);
+
+        [Register("getIntParam", "(Ljava/lang/String;)I", "GetGetIntParam_Ljava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int GetIntParam(string p0);
+
+        [Register("getStringParam", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetStringParam_Ljava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        string GetStringParam(string p0);
+
+        [Register("lockTrigger", "()I", "GetLockTriggerHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int LockTrigger();
+
+        [Register("read", "()I", "GetReadHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int Read();
+
+        [Register("removeDataListener", "(Lcom/keyence/autoid/sdk/scan/IScanManagerServiceDataListener;)I", "GetRemoveDataListener_Lcom_keyence_autoid_sdk_scan_IScanManagerServiceDataListener_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int RemoveDataListener(IScanManagerServiceDataListener p0);
+
+        [Register("setBooleanParam", "(Ljava/lang/String;Z)I", "GetSetBooleanParam_Ljava_lang_String_ZHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int SetBooleanParam(string p0, bool p1);
+
+        [Register("setFloatParam", "(Ljava/lang/String;F)I", "GetSetFloatParam_Ljava_lang_String_FHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int SetFloatParam(string p0, float p1);
+
+        [Register("setIntParam", "(Ljava/lang/String;I)I", "GetSetIntParam_Ljava_lang_String_IHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int SetIntParam(string p0, int p1);
+
+        [Register("setStringParam", "(Ljava/lang/String;Ljava/lang/String;)I", "GetSetStringParam_Ljava_lang_String_Ljava_lang_String_Handler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int SetStringParam(string p0, string p1);
+
+        [Register("unlockTrigger", "()I", "GetUnlockTriggerHandler:Com.Keyence.Autoid.Sdk.Scan.IScanManagerServiceInvoker, TorviTo")]
+        int UnlockTrigger();
+    }
+
+    /// <summary>
+    /// Listener the service reports to. No member is bound, and no invoker exists for it.
+    /// </summary>
+    [Register("com/keyence/autoid/sdk/scan/IScanManagerServiceDataListener", DoNotGenerateAcw = true)]
+    public partial interface IScanManagerServiceDataListener : IJavaObject
+    {
+    }
+
+    /// <summary>
     /// Maps this type to the Java interface given in slash-separated JNI form. DoNotGenerateAcw
     /// keeps the build from creating a Java-side class for it, because this type only wraps Java
     /// objects that already implement the interface.

@@ -5,6 +5,27 @@ using Android.Runtime;
 
 namespace Com.Keyence.Autoid.Sdk.Scan.Util {
 	/// <summary>
+	/// The connection to the scanner service as the Java side declares it; IScanManagerConnectionInvoker
+	/// wraps Java objects that implement it.
+	/// </summary>
+	[Register ("com/keyence/autoid/sdk/scan/util/IScanManagerConnection", "", "Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionInvoker")]
+	public partial interface IScanManagerConnection : IJavaObject {
+
+		global::Com.Keyence.Autoid.Sdk.Scan.IScanManagerService? Service {
+			[Register ("getService", "()Lcom/keyence/autoid/sdk/scan/IScanManagerService;", "GetGetServiceHandler:Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionInvoker, TorviTo")] get;
+		}
+
+		[Register ("initialize", "()V", "GetInitializeHandler:Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionInvoker, TorviTo")]
+		void Initialize ();
+
+		[Register ("releaseService", "()V", "GetReleaseServiceHandler:Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionInvoker, TorviTo")]
+		void ReleaseService ();
+
+		[Register ("setListener", "(Lcom/keyence/autoid/sdk/scan/util/IScanManagerConnection$OnStateChangeListener;)V", "GetSetListener_Lcom_keyence_autoid_sdk_scan_util_IScanManagerConnection_OnStateChangeListener_Handler:Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionInvoker, TorviTo")]
+		void SetListener (global::Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionOnStateChangeListener? p0);
+	}
+
+	/// <summary>
 	/// Wraps a Java object implementing IScanManagerConnection; each call looks up its method id on
 	/// first use and caches it.
 	/// </summary>

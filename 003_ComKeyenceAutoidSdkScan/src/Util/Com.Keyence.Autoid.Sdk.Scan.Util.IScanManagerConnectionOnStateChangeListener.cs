@@ -5,6 +5,16 @@ using Android.Runtime;
 
 namespace Com.Keyence.Autoid.Sdk.Scan.Util {
 	/// <summary>
+	/// Called by the Java side when the connection to the scanner service changes state.
+	/// </summary>
+	[Register ("com/keyence/autoid/sdk/scan/util/IScanManagerConnection$OnStateChangeListener", "", "Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionOnStateChangeListenerInvoker")]
+	public partial interface IScanManagerConnectionOnStateChangeListener : IJavaObject {
+
+		[Register ("onStateChange", "()V", "GetOnStateChangeHandler:Com.Keyence.Autoid.Sdk.Scan.Util.IScanManagerConnectionOnStateChangeListenerInvoker, TorviTo")]
+		void OnStateChange ();
+	}
+
+	/// <summary>
 	/// Wraps a Java object that implements OnStateChangeListener but has no managed peer of its
 	/// own.
 	/// </summary>
