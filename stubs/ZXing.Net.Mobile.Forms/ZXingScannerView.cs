@@ -93,12 +93,9 @@ namespace ZXing.Net.Mobile.Forms
         public Result ShowBarcode(LuminanceSource picture)
         {
             if (!IsScanning || !IsAnalyzing) return null;
-            var reader = new BarcodeReaderGeneric
-            {
-                AutoRotate = Options.AutoRotate ?? false,
-                TryInverted = Options.TryInverted ?? false,
-            };
+            var reader = new BarcodeReaderGeneric { AutoRotate = Options.AutoRotate ?? false };
             reader.Options.TryHarder = Options.TryHarder ?? false;
+            reader.Options.TryInverted = Options.TryInverted ?? false;
             Result result = reader.Decode(picture);
             if (result == null) return null;
 
