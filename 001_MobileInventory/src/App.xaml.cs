@@ -4,7 +4,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using zendelor.entity.core.models;
 using MobileInventory.Classes;
-using MobileInventory.Classes.Enums;
+using static MobileInventory.Classes.Enums;
 using MobileInventory.Services;
 using MobileInventory.View;
 using MobileInventory.ViewModels;
@@ -18,7 +18,7 @@ using System.Diagnostics;
 
 namespace MobileInventory
 {
-    public partial class App : Application
+    public partial class App : Xamarin.Forms.Application
     {
         public static locationFieldType LocationAisleFormat { get; set; } = locationFieldType.Numeric;
         public static locationFieldType LocationBinFormat { get; set; } = locationFieldType.Numeric;
@@ -191,7 +191,7 @@ namespace MobileInventory
 
             // Every store must be registered before the credential lookup below, which resolves
             // IKeychainStore through DependencyService.
-            DependencyService.Register<IKeychainStore>();
+            DependencyService.Register<IKeychainStore, KeychainStoreN>();
             DependencyService.Register<LoggingStore>();
             DependencyService.Register<SecurityStore>();
             DependencyService.Register<SyncStore>();

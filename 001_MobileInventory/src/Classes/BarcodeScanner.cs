@@ -330,7 +330,7 @@ namespace MobileInventory.Classes
                     string ciqData = arg;
                     if (ciqData.Contains(":"))
                     {
-                        ciqData = ciqData.Split(":")[1];
+                        ciqData = ciqData.Split(':')[1];
                     }
                     ciqData = ciqData.Trim();
                     // [0-9] matches ASCII digits only. A digits-only code never reaches the pallet

@@ -14,7 +14,7 @@ namespace MobileInventory.Controls
         private const double ANIMATION_SPEED = 50;
         private const double HANDLEBAR_HEIGHT = 20;
         public static readonly BindableProperty ExtendedContentProperty =
-            BindableProperty.Create("ExtendedContent", typeof(View), typeof(SlideUpView), default(View));
+            BindableProperty.Create("ExtendedContent", typeof(Xamarin.Forms.View), typeof(SlideUpView), default(Xamarin.Forms.View));
         private ContentView mainContent;
         private BoxView handlebar;
         private AbsoluteLayout mainLayout;
@@ -115,9 +115,9 @@ namespace MobileInventory.Controls
         {
             return value / inDivisorForm;
         }
-        public View ExtendedContent
+        public Xamarin.Forms.View ExtendedContent
         {
-            get => (View)GetValue(ExtendedContentProperty);
+            get => (Xamarin.Forms.View)GetValue(ExtendedContentProperty);
             set => SetValue(ExtendedContentProperty, value);
         }
 

@@ -88,6 +88,34 @@ namespace MobileInventory.Services
             return result;
         }
 
+        /// <summary>
+        /// True only when the service answers success with a body that deserializes to true.
+        /// </summary>
+        public async Task<bool> Delete(ItemAdjustment item)
+        {
+            bool result = false;
 
+            try
+            {
+                Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("JWT", App.AuthHeader);
+                using (var response = await Client.DeleteAsync($"{App.VNEXTDATASERVICEPATH}/Api/Inventory/ItemAdjustment/{item.IxItemAdjustment}"))
+                {
+                    if (response.IsSuccessStatusCode)
+                    {
+                        var jsonData = await response.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(jsonData))
+                        {
+                            result = JsonConvert.DeserializeObject<bool>(jsonData);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName(), ex.Message);
+            }
+
+            return result;
+        }
     }
 }

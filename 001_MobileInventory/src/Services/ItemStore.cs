@@ -5,7 +5,6 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using zendelor.entity.core.models;
-using MobileInventory.Interfaces;
 using MobileInventory.Models;
 using MobileInventory.ViewModels;
 using Newtonsoft.Json;

@@ -1,5 +1,4 @@
 using zendelor.entity.core.models;
-using MobileInventory.Interfaces;
 using MobileInventory.Models;
 using MobileInventory.ViewModels;
 using Newtonsoft.Json;

@@ -455,7 +455,7 @@ namespace MobileInventory.ViewModels
         }
         async Task CancelToMenuButtonCommand()
         {
-            if (await Application.Current.MainPage.DisplayAlert("Question?", "All unsaved changes will be lost, Continue?", "Yes", "No"))
+            if (await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("Question?", "All unsaved changes will be lost, Continue?", "Yes", "No"))
             {
                 await Reset();
                 await _pageService.PopToPageType(new InventoryMenuView());

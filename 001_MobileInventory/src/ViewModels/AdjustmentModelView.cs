@@ -9,7 +9,6 @@ using Xamarin.Forms;
 using System.Windows.Input;
 using MobileInventory.Models;
 using MobileInventory.Services;
-using zendelor.entity.core.stores;
 using MobileInventory.Views;
 using MobileInventory.Classes;
 
@@ -595,7 +594,7 @@ namespace MobileInventory.ViewModels
                             // recorded adjustment.
                             if (AdjustmentResult.IxItemAdjustment > 0)
                             {
-                                bool UpdateResult = await SerialStore.Update(serialRecord);
+                                SerialItem UpdateResult = await SerialStore.Update(serialRecord);
                             }
                         }
                     }
@@ -631,7 +630,7 @@ namespace MobileInventory.ViewModels
                            var AdjustmentResult = await ItemAdjustmentStore.Insert(itemAdjustment);
                            if (AdjustmentResult.IxItemAdjustment > 0)
                            {
-                               bool UpdateResult = await LocationBinItemStore.Update(locationBinItem);
+                               LocationBinItem UpdateResult = await LocationBinItemStore.Update(locationBinItem);
                            }
                         }
 

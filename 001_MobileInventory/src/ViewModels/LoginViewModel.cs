@@ -80,19 +80,19 @@ namespace MobileInventory.ViewModels
                             // The menu reads App.APPCLAIMS when it is constructed, so it is
                             // assigned before the main menu page is created.
                             App.APPCLAIMS = d4;
-                            Application.Current.MainPage = new NavigationPage(new MainMenuView());
+                            Xamarin.Forms.Application.Current.MainPage = new NavigationPage(new MainMenuView());
                         }
                         else
                         {
                             App.PlayAlpha(new List<string>() { "error" });
                             LoginViewModel LoginModelView = new LoginViewModel(new PageService());
-                            Application.Current.MainPage = new LoginView(LoginModelView);
+                            Xamarin.Forms.Application.Current.MainPage = new LoginView(LoginModelView);
                         }
                     }
                     else
                     {
                         LoginViewModel LoginModelView = new LoginViewModel(new PageService());
-                        Application.Current.MainPage = new LoginView(LoginModelView);
+                        Xamarin.Forms.Application.Current.MainPage = new LoginView(LoginModelView);
                     }
                 });
             }

@@ -4,7 +4,6 @@ namespace MobileInventory.Views
     using System;
     using Xamarin.Forms;
     using Xamarin.Forms.PlatformConfiguration;
-    using Xamarin.Forms.PlatformConfiguration.iOSSpecific;    
     using Xamarin.Forms.Xaml;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]

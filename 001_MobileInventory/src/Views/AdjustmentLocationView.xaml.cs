@@ -4,7 +4,7 @@ using Xamarin.Forms.Xaml;
 using MobileInventory.ViewModels;
 using MobileInventory.Classes;
 using zendelor.entity.core.models;
-using MobileInventory.Classes.Enums;
+using static MobileInventory.Classes.Enums;
 
 namespace MobileInventory.Views
 {

@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MobileInventory.ViewModels;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 
 namespace MobileInventory.Views
 {

@@ -1,6 +1,5 @@
 using Plugin.SimpleAudioPlayer;
 using MobileInventory.ViewModels;
-using MobileInventory.Views.Switchboard;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

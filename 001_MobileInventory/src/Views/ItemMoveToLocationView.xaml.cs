@@ -1,7 +1,6 @@
 using System;
 using zendelor.entity.core.models;
-using MobileInventory.Classes.Enums;
-using MobileInventory.ZendelorHttpClient;
+using static MobileInventory.Classes.Enums;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MobileInventory.Views;

@@ -9,6 +9,12 @@ namespace MobileInventory.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LoginView : ContentPage
     {
+        public LoginView(LoginViewModel viewModel)
+        {
+            ViewModel = viewModel;
+            InitializeComponent();
+        }
+
         private void OnTapGestureRecognizerTapped(object sender, EventArgs args)
         {
             // Tapping builds a fresh view model and page and replaces the whole main page,

@@ -1,6 +1,6 @@
 using zendelor.entity.core.models;
 using MobileInventory.Classes;
-using MobileInventory.Classes.Enums;
+using static MobileInventory.Classes.Enums;
 using MobileInventory.ViewModels;
 using System;
 using Xamarin.Forms;

@@ -2,7 +2,6 @@ using System;
 using MobileInventory.ViewModels;
 
 using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 
 namespace MobileInventory.Views

@@ -1,7 +1,5 @@
 using System;
-using MobileInventory.Models.DataCollections;
 using MobileInventory.ViewModels;
-using MobileInventory.Views.BaseControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

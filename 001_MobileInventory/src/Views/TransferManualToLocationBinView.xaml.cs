@@ -1,4 +1,4 @@
-using MobileInventory.Classes.Enums;
+using static MobileInventory.Classes.Enums;
 using MobileInventory.ViewModels;
 using System;
 using Xamarin.Forms;

@@ -1,13 +1,12 @@
 using System;
 
-using Zendelor.Entity.Core.Models.VAL;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using MobileInventory.ViewModels;
 
-using static MobileInventory.Common.Enums;
+using static MobileInventory.Classes.Enums;
 
 namespace MobileInventory.Views
 {
