@@ -53,7 +53,7 @@ namespace Server
 
         public static Db Load(string path)
         {
-            var o = new JsonSerializerOptions();
+            var o = new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip };
             Configure(o);
             return JsonSerializer.Deserialize<Db>(File.ReadAllText(path), o);
         }

@@ -65,6 +65,12 @@ namespace Server
                 x.IxItemNavigation = item(s.IxItem);
                 return x;
             }
+            ItemUpc withItem(ItemUpc u)
+            {
+                var x = Db.Row<ItemUpc>(u);
+                x.IxItemNavigation = item(u.IxItem);
+                return x;
+            }
             List<SerialItem> serialsIn(int ixItem, int ixBin) =>
                 d.SerialItems.Where(s => s.IxItem == ixItem && s.IxLocationBin == ixBin).Select(Db.Row<SerialItem>).ToList();
             string imageUrl(HttpContext c, string name) => $"{c.Request.Scheme}://{c.Request.Host}/Images/{name}";
@@ -168,8 +174,7 @@ namespace Server
             app.MapPost(I + "/Item", (Item body) => One(Db.Update(d.Items, body)));
 
             // ---- UPCs
-            app.MapGet(I + "/ItemUPC/{upc}", (string upc) => One(d.ItemUpcs.FirstOrDefault(u => u.Upc == upc) is ItemUpc u
-                ? new Func<ItemUpc>(() => { var x = Db.Row<ItemUpc>(u); x.IxItemNavigation = item(u.IxItem); return x; })() : null));
+            app.MapGet(I + "/ItemUPC/{upc}", (string upc) => One(d.ItemUpcs.FirstOrDefault(u => u.Upc == upc) is ItemUpc u ? withItem(u) : null));
             app.MapPut(I + "/ItemUPC", (ItemUpc body) => Db.Insert(d.ItemUpcs, body));
             app.MapPost(I + "/ItemUPC", (ItemUpc body) => One(Db.Update(d.ItemUpcs, body)));
 
