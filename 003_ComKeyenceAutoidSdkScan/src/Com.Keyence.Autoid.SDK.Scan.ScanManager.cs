@@ -1344,6 +1344,28 @@ namespace Com.Keyence.Autoid.Sdk.Scan {
         }
 
         /// <summary>
+        /// Event form of AddDataListener/RemoveDataListener: one implementor carries the handlers and is
+        /// registered while any is attached.
+        /// </summary>
+        IDataListenerImplementor? __dataImplementor;
+        public event EventHandler<DataEventArgs> Data {
+            add {
+                if (__dataImplementor == null)
+                    AddDataListener (__dataImplementor = new IDataListenerImplementor (this));
+                __dataImplementor.Handler += value;
+            }
+            remove {
+                if (__dataImplementor == null)
+                    return;
+                __dataImplementor.Handler -= value;
+                if (IDataListenerImplementor.__IsEmpty (__dataImplementor)) {
+                    RemoveDataListener (__dataImplementor);
+                    __dataImplementor = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Hook for C# overrides of SetConfig taking CodabarNw7. The setConfig family mirrors
         /// getConfig in parameter types and SdkStatus result.
         /// </summary>

@@ -1,6 +1,8 @@
 // Stands in for the Android runtime (Mono.Android): the Android.Runtime members the scanner binding calls.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
 using Java.Interop;
 
 namespace Android.Runtime {
@@ -26,12 +28,15 @@ namespace Android.Runtime {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) {}
 	}
 
+	// One argument slot, laid out as JniArgumentValue.
+	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue {
-		public JValue (IntPtr value) { }
-		public JValue (int value) { }
-		public JValue (float value) { }
-		public JValue (bool value) { }
-		public JValue (IJavaObject? value) { }
+		[FieldOffset (0)] JniArgumentValue value;
+		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
+		public JValue (int value) { this.value = new JniArgumentValue (value); }
+		public JValue (float value) { this.value = default; this.value.f = value; }
+		public JValue (bool value) { this.value = default; this.value.z = value; }
+		public JValue (IJavaObject? value) : this (((Java.Lang.Object?) value)?.Handle ?? IntPtr.Zero) {}
 	}
 
 	public static class JNINativeWrapper {
@@ -39,36 +44,80 @@ namespace Android.Runtime {
 	}
 
 	public class JavaList<T> {
-		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (IList<T>? items) => IntPtr.Zero;
+		// A java.util.ArrayList holds its elements as Java objects; strings come back as text, others as peers.
+		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var items = (List<JObject?>?) Jvm.Obj (handle)?.Value;
+			Jvm.Release (handle, transfer);
+			return items?.Select (o => (T) (typeof (T) == typeof (string) ? o?.Value : Jvm.GetObject (Jvm.Ref (o), JniHandleOwnership.TransferLocalRef, typeof (T)))!).ToList ();
+		}
+
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => items == null ? IntPtr.Zero : Jvm.Ref (new JObject ("java/util/ArrayList",
+			items.Select (x => x is string s ? Jvm.Str (s) : Jvm.Obj (((Java.Lang.Object?) (object?) x)?.Handle ?? IntPtr.Zero)).ToList ()));
 	}
 
 	public static unsafe class JNIEnv {
-		public static IntPtr ToLocalJniHandle (IJavaObject? value) => IntPtr.Zero;
-		public static void DeleteLocalRef (IntPtr handle) { }
-		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
-		public static void DeleteGlobalRef (IntPtr handle) { }
-		public static IntPtr NewString (string? text) => IntPtr.Zero;
-		public static string? GetString (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr NewArray (byte[]? array) => IntPtr.Zero;
-		public static void CopyArray (IntPtr src, byte[] dest) { }
-		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType) => null;
-		public static IntPtr GetObjectClass (IntPtr handle) => IntPtr.Zero;
-		public static string? GetClassNameFromInstance (IntPtr handle) => null;
-		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => false;
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
-		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
-		public static IntPtr GetStaticObjectField (IntPtr kls, IntPtr fieldID) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] parameters) => IntPtr.Zero;
+		public static IntPtr ToLocalJniHandle (IJavaObject? value) => Jvm.Ref (Jvm.Obj (((Java.Lang.Object?) value)?.Handle ?? IntPtr.Zero));
+		public static void DeleteLocalRef (IntPtr handle) => Jvm.Delete (handle);
+		public static IntPtr NewGlobalRef (IntPtr handle) => Jvm.Ref (Jvm.Obj (handle));
+		public static void DeleteGlobalRef (IntPtr handle) => Jvm.Delete (handle);
+		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : Jvm.Ref (Jvm.Str (text));
+
+		public static string? GetString (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var text = (string?) Jvm.Obj (handle)?.Value;
+			Jvm.Release (handle, transfer);
+			return text;
+		}
+
+		public static IntPtr NewArray (byte[]? array) => array == null ? IntPtr.Zero : Jvm.Ref (new JObject ("[B", array.Clone ()));
+		public static void CopyArray (IntPtr src, byte[] dest) => ((byte[]) Jvm.Obj (src)!.Value!).CopyTo (dest, 0);
+
+		// A byte array comes back as a copy; an array of Java objects as an array of their peers.
+		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
+		{
+			var value = (Array?) Jvm.Obj (handle)?.Value;
+			Jvm.Release (handle, transfer);
+			if (value is not JObject[] items)
+				return (Array?) value?.Clone ();
+			var array = Array.CreateInstance (elementType, items.Length);
+			for (int i = 0; i < items.Length; i++)
+				array.SetValue (Jvm.GetObject (Jvm.Ref (items [i]), JniHandleOwnership.TransferLocalRef, elementType), i);
+			return array;
+		}
+
+		public static IntPtr GetObjectClass (IntPtr handle) => Jvm.Ref (Jvm.ClassOf (Jvm.Obj (handle)!.Class));
+		public static string? GetClassNameFromInstance (IntPtr handle) => Jvm.Obj (handle)?.Class;
+
+		// A class, or an AIDL-style $Stub of an interface, is an instance of that class or interface.
+		public static bool IsInstanceOf (IntPtr handle, IntPtr klass)
+		{
+			string cls = Jvm.Obj (handle)!.Class, of = (string) Jvm.Obj (klass)!.Value!;
+			return cls == of || cls == of + "$Stub";
+		}
+
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.Id (name + "." + signature);
+		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => Jvm.Id (name + "." + signature);
+		public static IntPtr GetStaticObjectField (IntPtr kls, IntPtr fieldID) => Jvm.Ref (Jvm.StaticField ((string) Jvm.Obj (kls)!.Value!, Jvm.Member (fieldID)));
+
+		// The Java object of a C# class (the binding's listener implementors): its methods are the C# object's.
+		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] parameters) => Jvm.Ref (new JObject (jniClassName) { Acw = true });
 		public static void FinishCreateInstance (IntPtr handle, string signature, params JValue[] parameters) { }
-		public static void CallVoidMethod (IntPtr handle, IntPtr methodID) { }
-		public static void CallVoidMethod (IntPtr handle, IntPtr methodID, JValue* parameters) { }
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID) => default;
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => default;
-		public static int CallIntMethod (IntPtr handle, IntPtr methodID) => default;
-		public static int CallIntMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => default;
-		public static float CallFloatMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => default;
-		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID) => default;
-		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => default;
+
+		static object? Call (IntPtr handle, IntPtr methodID, JValue* parameters)
+		{
+			var member = Jvm.Member (methodID);
+			return Jvm.Call (Jvm.Obj (handle), "", member, Jvm.Args (member, (JniArgumentValue*) parameters));
+		}
+
+		public static void CallVoidMethod (IntPtr handle, IntPtr methodID) => Call (handle, methodID, null);
+		public static void CallVoidMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => Call (handle, methodID, parameters);
+		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID) => (bool) Call (handle, methodID, null)!;
+		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => (bool) Call (handle, methodID, parameters)!;
+		public static int CallIntMethod (IntPtr handle, IntPtr methodID) => (int) Call (handle, methodID, null)!;
+		public static int CallIntMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => (int) Call (handle, methodID, parameters)!;
+		public static float CallFloatMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => (float) Call (handle, methodID, parameters)!;
+		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID) => Jvm.Ref ((JObject?) Call (handle, methodID, null));
+		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID, JValue* parameters) => Jvm.Ref ((JObject?) Call (handle, methodID, parameters));
 	}
 }

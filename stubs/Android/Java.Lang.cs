@@ -9,18 +9,25 @@ namespace Java.Lang {
 	public class Object : IJavaObject, IJavaPeerable, IDisposable {
 		public Object (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
 
+		// A C# subclass (a listener, say) gets a Java object of its own, whose methods are its [Register]ed ones.
+		public Object () { SetHandle (Jvm.Ref (new JObject (GetType ().FullName!.Replace ('.', '/')) { Acw = true }), JniHandleOwnership.TransferLocalRef); }
+
 		public IntPtr Handle { get; private set; }
 		public virtual JniPeerMembers JniPeerMembers => null!;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => GetType ();
 
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; }
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = Jvm.Bind (this, value, transfer); }
 
 		public void Dispose () { Dispose (true); }
-		protected virtual void Dispose (bool disposing) { Handle = IntPtr.Zero; }
+		protected virtual void Dispose (bool disposing)
+		{
+			Jvm.Unbind (this);
+			Handle = IntPtr.Zero;
+		}
 
-		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
-		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T?) Jvm.GetObject (handle, transfer, typeof (T));
+		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T?) Jvm.GetObject (handle, transfer, typeof (T));
 	}
 
 	public abstract class Enum : Object {
@@ -49,7 +56,9 @@ namespace Android.OS {
 }
 
 namespace Android.Content {
-	public abstract class Context : Java.Lang.Object {
+	// The app's context; `new Context ()` gives one for CreateScanManager and CreateNotification.
+	public class Context : Java.Lang.Object {
+		public Context () : base (Jvm.Ref (new JObject ("android/content/Context")), JniHandleOwnership.TransferLocalRef) {}
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

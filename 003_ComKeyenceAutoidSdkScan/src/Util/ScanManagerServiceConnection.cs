@@ -144,6 +144,27 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Util {
 		}
 
 		/// <summary>
+		/// Event form of SetListener: the implementor is the listener while any handler is attached.
+		/// </summary>
+		IScanManagerConnectionOnStateChangeListenerImplementor? __stateChangeImplementor;
+		public event EventHandler StateChange {
+			add {
+				if (__stateChangeImplementor == null)
+					SetListener (__stateChangeImplementor = __CreateIScanManagerConnectionOnStateChangeListenerImplementor ());
+				__stateChangeImplementor.Handler += value;
+			}
+			remove {
+				if (__stateChangeImplementor == null)
+					return;
+				__stateChangeImplementor.Handler -= value;
+				if (IScanManagerConnectionOnStateChangeListenerImplementor.__IsEmpty (__stateChangeImplementor)) {
+					SetListener (null);
+					__stateChangeImplementor = null;
+				}
+			}
+		}
+
+		/// <summary>
 		/// Member lookups for all calls in this class are resolved and cached against this Java
 		/// class name.
 		/// </summary>
