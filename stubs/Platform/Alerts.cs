@@ -11,21 +11,31 @@ namespace MobileInventory.Platform
     {
         static readonly object subscriber = new object();
         static readonly List<object> pending = new List<object>();
+        static readonly HashSet<object> askedOnMainThread = new HashSet<object>();
         static bool subscribed;
 
         internal static void Subscribe()
         {
             if (subscribed) return;
             subscribed = true;
-            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) => { lock (pending) pending.Add(args); });
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName, (page, args) => { lock (pending) pending.Add(args); });
+            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) => Add(args));
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName, (page, args) => Add(args));
+        }
+
+        static void Add(object args)
+        {
+            lock (pending)
+            {
+                pending.Add(args);
+                if (MainThread.IsCurrent) askedOnMainThread.Add(args);
+            }
         }
 
         /// <summary>True while an alert or action sheet waits for an answer.</summary>
         public static bool IsOpen { get { lock (pending) return pending.Count > 0; } }
 
-        /// <summary>How many alerts and action sheets wait for an answer.</summary>
-        public static int Count { get { lock (pending) return pending.Count; } }
+        /// <summary>How many open alerts and action sheets were asked on the main thread (whose askers go on there once answered).</summary>
+        public static int AskedOnMainThread { get { lock (pending) return askedOnMainThread.Count; } }
 
         /// <summary>The alert or action sheet shown on the screen (the first unanswered one), as text; null if none.</summary>
         public static string Text
@@ -75,9 +85,9 @@ namespace MobileInventory.Platform
         }
 
         /// <summary>Drops the open alerts unanswered (a new start of the app).</summary>
-        internal static void Clear() { lock (pending) pending.Clear(); }
+        internal static void Clear() { lock (pending) { pending.Clear(); askedOnMainThread.Clear(); } }
 
-        static void Remove(object args) { lock (pending) pending.Remove(args); }
+        static void Remove(object args) { lock (pending) { pending.Remove(args); askedOnMainThread.Remove(args); } }
 
         static bool Is(string answer, string text) => text != null && string.Equals(answer, text.Trim(), System.StringComparison.OrdinalIgnoreCase);
     }

@@ -1,6 +1,8 @@
 // Stands in for the device's UI thread: one queue of work for the main thread, which the screen pumps.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Threading;
 
 namespace MobileInventory.Platform
@@ -34,6 +36,35 @@ namespace MobileInventory.Platform
                 catch (Exception e) { Console.Error.WriteLine("main thread: " + e); }
             }
             return ran;
+        }
+
+        /// <summary>HTTP requests of the app under way (HttpClient's diagnostic events).</summary>
+        public static int HttpInFlight => Volatile.Read(ref httpInFlight);
+
+        static int httpInFlight;
+        static IDisposable httpWatch;
+
+        internal static void WatchHttp()
+        {
+            if (httpWatch != null) return;
+            httpWatch = DiagnosticListener.AllListeners.Subscribe(new Observer<DiagnosticListener>(listener =>
+            {
+                if (listener.Name == "HttpHandlerDiagnosticListener")
+                    listener.Subscribe(new Observer<KeyValuePair<string, object>>(e =>
+                    {
+                        if (e.Key == "System.Net.Http.HttpRequestOut.Start") Interlocked.Increment(ref httpInFlight);
+                        else if (e.Key == "System.Net.Http.HttpRequestOut.Stop") Interlocked.Decrement(ref httpInFlight);
+                    }), (name, _, __) => true);
+            }));
+        }
+
+        class Observer<T> : IObserver<T>
+        {
+            readonly Action<T> next;
+            public Observer(Action<T> next) => this.next = next;
+            public void OnNext(T value) => next(value);
+            public void OnCompleted() { }
+            public void OnError(Exception error) { }
         }
 
         internal static void Started() => Interlocked.Increment(ref pendingAsync);

@@ -31,6 +31,7 @@ namespace MobileInventory.Platform
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             Ticker.SetDefault(new StandInTicker());
             Alerts.Subscribe();
+            MainThread.WatchHttp();
         }
 
         /// <summary>Sends the app its start, as the platform does once the app is loaded.</summary>

@@ -80,7 +80,8 @@ namespace MobileInventory.Platform
         /// <summary>Runs one command line, waits until the app settles and returns the screen as text.</summary>
         public string Run(string line)
         {
-            int before = MainThread.PendingAsync - Alerts.Count; // a handler waiting on an alert works on once it is answered
+            // A handler waiting on an alert goes on once it is answered.
+            int before = Math.Max(0, MainThread.PendingAsync - Alerts.AskedOnMainThread);
             string error = Execute(line);
             Settle(before);
             return error == null ? Text : error + "\n" + Text;
@@ -121,8 +122,9 @@ namespace MobileInventory.Platform
             !new[] { "tap", "type", "enter", "pick", "select", "switch", "pull", "back" }.Contains(command, StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
-        /// Pumps the main thread until the work the last command started is done (or waits on an alert) and the
-        /// thread has been quiet for <see cref="Quiet"/>, or until <see cref="Timeout"/>.
+        /// Pumps the main thread until the work the last command started is done (its async handlers ended or waiting
+        /// on an alert, no HTTP request under way) and the thread has been quiet for <see cref="Quiet"/>, or until
+        /// <see cref="Timeout"/>.
         /// </summary>
         public void Settle() => Settle(MainThread.PendingAsync);
 
@@ -134,7 +136,7 @@ namespace MobileInventory.Platform
             {
                 if (Pump()) quietSince = clock.Elapsed;
                 floor = Math.Min(floor, MainThread.PendingAsync);
-                if (MainThread.PendingAsync > floor && !Alerts.IsOpen) quietSince = clock.Elapsed;
+                if (MainThread.HttpInFlight > 0 || (MainThread.PendingAsync > floor && !Alerts.IsOpen)) quietSince = clock.Elapsed;
                 else if (clock.Elapsed - quietSince >= Quiet) break;
             }
         }
