@@ -15,18 +15,21 @@ namespace MobileInventory.Platform
 {
     public static class PlatformStandIn
     {
+        static bool initialized;
+
         /// <summary>
-        /// Sets up Forms for this thread, which becomes the main thread. Call before the app is created; calling it
-        /// again on the same thread does nothing.
+        /// Sets up Forms with this thread as its main thread. Call before the app is created; a later call (another
+        /// test, another thread) makes the calling thread the main thread.
         /// </summary>
         public static void Init(TargetIdiom idiom = TargetIdiom.Phone)
         {
-            if (MainThread.Thread == Thread.CurrentThread && Device.PlatformServices is PlatformServices) return;
             MainThread.Thread = Thread.CurrentThread;
-            SynchronizationContext.SetSynchronizationContext(new MainThreadContext());
+            if (!(SynchronizationContext.Current is MainThreadContext)) SynchronizationContext.SetSynchronizationContext(new MainThreadContext());
+            Device.SetIdiom(idiom);
+            if (initialized) return;
+            initialized = true;
             Device.PlatformServices = new PlatformServices();
             Device.Info = new StandInDeviceInfo();
-            Device.SetIdiom(idiom);
             Device.SetFlags(Array.Empty<string>());
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             Ticker.SetDefault(new StandInTicker());
