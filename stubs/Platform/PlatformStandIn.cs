@@ -1,6 +1,7 @@
 // Stands in for the Xamarin.Forms platform of the device (what Forms.Init sets up in the Android head): the platform
 // services, device info, system resources, timers and the main thread, on plain .NET.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Reflection;
@@ -102,13 +103,21 @@ namespace MobileInventory.Platform
 
         public void OpenUriAction(Uri uri) => Console.WriteLine("[open " + uri + "]");
 
+        /// <summary>Timers running; kept here so that the collector leaves them alone.</summary>
+        static readonly HashSet<Timer> timers = new HashSet<Timer>();
+
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
+            // As on the device, the next tick is counted from the end of the callback.
             Timer timer = null;
             timer = new Timer(_ => MainThread.Post(() =>
             {
-                if (!callback()) timer.Dispose();
-            }), null, interval, interval);
+                if (callback()) { timer.Change(interval, Timeout.InfiniteTimeSpan); return; }
+                lock (timers) timers.Remove(timer);
+                timer.Dispose();
+            }), null, Timeout.Infinite, Timeout.Infinite);
+            lock (timers) timers.Add(timer);
+            timer.Change(interval, Timeout.InfiniteTimeSpan);
         }
 
         public void QuitApplication() { }
