@@ -1,5 +1,7 @@
 using System;
 using Xamarin.Auth;
+using Xamarin.Auth.Presenters;
+using MobileInventory.Classes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MobileInventory.ViewModels;
@@ -13,6 +15,13 @@ namespace MobileInventory.Views
         {
             ViewModel = viewModel;
             InitializeComponent();
+
+            // The sign-in service redirects to its own redirect page with the token in the query.
+            var authenticator = new OAuth2AuthenticatorADFS(App.APPGUID, App.APPNAME, "openid",
+                new Uri($"{App.VNEXTAUTHSERVERPATH}/connect/authorize"), new Uri($"{App.VNEXTAUTHSERVERPATH}/connect/redirect"));
+            AuthenticationState.Authenticator = authenticator;
+            authenticator.Completed += (sender, e) => OnAuthenticationCompleted(e.IsAuthenticated, e.Account?.Properties["access_token"]);
+            new OAuthLoginPresenter().Login(authenticator);
         }
 
         private void OnTapGestureRecognizerTapped(object sender, EventArgs args)

@@ -1,5 +1,5 @@
 // Stands in for Xamarin.Auth's login presenter (Xamarin.Auth.Presenters): it takes the sign-in page's part.
-// It asks the authorize URL over HTTP, with the user to sign in as a username query parameter, and hands the
+// Login shows the page; SignIn is the user signing in on it: it asks the authorize URL over HTTP, with the user to sign in as a username query parameter, and hands the
 // redirect it gets back (the Location header, not followed) to the authenticator.
 using System;
 using System.Net.Http;
@@ -9,16 +9,26 @@ namespace Xamarin.Auth.Presenters
 {
     public class OAuthLoginPresenter
     {
-        /// <summary>The user the sign-in page signs in; sent as username=&lt;name&gt; on the authorize URL.</summary>
-        public static string UserName { get; set; }
+        /// <summary>The authenticator whose sign-in page is on the screen.</summary>
+        public static Authenticator Shown { get; private set; }
 
-        /// <summary>Returns once the authenticator has been handed the redirect (or its error raised).</summary>
+        /// <summary>Shows the sign-in page; the user signs in on it with <see cref="SignIn"/>.</summary>
         public void Login(Authenticator authenticator)
         {
+            Shown = authenticator;
+        }
+
+        /// <summary>
+        /// The user signs in on the page shown: returns once the authenticator has been handed the redirect
+        /// (or its error raised).
+        /// </summary>
+        public static void SignIn(string userName)
+        {
+            Authenticator authenticator = Shown;
             Uri redirect;
             try
             {
-                redirect = AskAuthorizeUrlAsync(authenticator).ConfigureAwait(false).GetAwaiter().GetResult();
+                redirect = AskAuthorizeUrlAsync(authenticator, userName).ConfigureAwait(false).GetAwaiter().GetResult();
             }
             catch (Exception ex)
             {
@@ -28,13 +38,10 @@ namespace Xamarin.Auth.Presenters
             authenticator.OnPageLoading(redirect);
         }
 
-        static async Task<Uri> AskAuthorizeUrlAsync(Authenticator authenticator)
+        static async Task<Uri> AskAuthorizeUrlAsync(Authenticator authenticator, string userName)
         {
             Uri url = await authenticator.GetInitialUrlAsync().ConfigureAwait(false);
-            if (!string.IsNullOrEmpty(UserName))
-            {
-                url = new Uri(url.AbsoluteUri + (string.IsNullOrEmpty(url.Query) ? "?" : "&") + "username=" + Uri.EscapeDataString(UserName));
-            }
+            url = new Uri(url.AbsoluteUri + (string.IsNullOrEmpty(url.Query) ? "?" : "&") + "username=" + Uri.EscapeDataString(userName));
             using (var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
             using (HttpResponseMessage response = await client.GetAsync(url).ConfigureAwait(false))
             {
