@@ -28,6 +28,16 @@ namespace MobileInventory.ViewModels
         public ICommand ExecuteScanResultCommand;
         public ICommand ExecuteCancelCommand;
         private string Logger = "MobileInventory.ViewModels.ScanViewModel";
+        /// <summary>
+        /// Bound by ScanPage: the camera analyses while IsAnalyzing is on and writes each read to
+        /// Result. The page itself runs the scan and cancel commands from its OnScanResult and
+        /// Clicked handlers, so the bound ScanResultCommand and ExclusiveCommand stay empty: set as
+        /// well, each read or cancel would run twice.
+        /// </summary>
+        public bool IsAnalyzing { get; set; } = true;
+        public ZXing.Result Result { get; set; }
+        public ICommand ScanResultCommand { get; }
+        public ICommand ExclusiveCommand { get; }
         public ScanViewModel(IPageService pageService)
         {
             _pageService = pageService;
