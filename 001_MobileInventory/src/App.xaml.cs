@@ -262,7 +262,7 @@ namespace MobileInventory
                 if (stopWatch.IsRunning)
                 {
                     // Is it time to do the refresh
-                    if (stopWatch.Elapsed.Seconds >= RefreshFrequency && RefreshFrequency>0)
+                    if (stopWatch.Elapsed.TotalSeconds >= RefreshFrequency && RefreshFrequency>0)
                     {
                         // The sync is started and not awaited, so the tick returns at once and the
                         // stopwatch restarts right away rather than after the sync ends.

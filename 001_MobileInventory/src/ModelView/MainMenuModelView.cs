@@ -63,6 +63,10 @@ namespace MobileInventory.ModelView
         public ICommand OnMenuButtonCommand { get; private set; }
         public ICommand OnRefreshMenuButtonsCommnd { get; private set; }
 
+        // The warehouse menu is where the default warehouse, which the other menus wait for, is
+        // chosen, so it is always on.
+        public bool IsWarehouseEnabled => true;
+
         public bool IsAssembliesEnabled
         {
             get { return _IsAssembliesVisible; }

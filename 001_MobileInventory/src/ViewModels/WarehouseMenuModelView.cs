@@ -8,8 +8,8 @@ using MobileInventory.Views;
 namespace MobileInventory.ViewModels
 {
     /// <summary>
-    /// View model for the warehouse menu; unlike the transfer menu, it neither listens for status
-    /// updates nor holds any visibility state.
+    /// View model for the warehouse menu; unlike the transfer menu, it does not listen for status
+    /// updates: its button flags are set from the counts on App each time the page appears.
     /// </summary>
     public class WarehouseMenuModelView : BaseViewModel
     {
@@ -22,6 +22,26 @@ namespace MobileInventory.ViewModels
             }
         }
         public ICommand OnMenuButtonCommand { private set; get; }
+        private bool _MenuShippingButton;
+        public bool MenuShippingButton
+        {
+            get { return _MenuShippingButton; }
+            set
+            {
+                _MenuShippingButton = value;
+                OnPropertyChanged("MenuShippingButton");
+            }
+        }
+        private bool _MenuCountOrTransferOrPutawayButton;
+        public bool MenuCountOrTransferOrPutawayButton
+        {
+            get { return _MenuCountOrTransferOrPutawayButton; }
+            set
+            {
+                _MenuCountOrTransferOrPutawayButton = value;
+                OnPropertyChanged("MenuCountOrTransferOrPutawayButton");
+            }
+        }
         private string Logger = "MobileInventory.ModelView.WarehouseMenuModelView";
 
 
@@ -46,7 +66,7 @@ namespace MobileInventory.ViewModels
 
 
         /// <summary>
-        /// SetViewState is empty, so this refresh command currently changes nothing.
+        /// Sets the button flags from the counts App holds now.
         /// </summary>
         private async Task RefreshMenuButtonsCommnd()
         {
@@ -57,6 +77,8 @@ namespace MobileInventory.ViewModels
 
         private void SetViewState()
         {
+            MenuCountOrTransferOrPutawayButton = App.CycleCountCount > 0 || App.WhseTransferCount > 0 || App.PutawayCount > 0;
+            MenuShippingButton = App.ShippingCount > 0;
         }
 
 
