@@ -20,8 +20,9 @@ namespace Tests
     /// </summary>
     public sealed class AppSession : IDisposable
     {
-        static readonly Dictionary<FieldInfo, object> firstStart =
-            typeof(App).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+        // The app's statics and the status checker's (its UserStatusUpdated subscribers, the menus of earlier starts).
+        static readonly Dictionary<FieldInfo, object> firstStart = new[] { typeof(App), typeof(MobileInventory.Classes.StatusChecker) }
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 .Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
 
         public readonly WebApplication Server;
@@ -45,6 +46,8 @@ namespace Tests
         public Screen Start()
         {
             foreach (var field in firstStart) field.Key.SetValue(null, field.Value);
+            // The status refresh's stopwatch counts from this start, as in a new process.
+            foreach (var watch in firstStart.Values.OfType<System.Diagnostics.Stopwatch>()) watch.Reset();
             return Screen = Host.Program.Start();
         }
 
