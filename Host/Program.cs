@@ -13,7 +13,7 @@ namespace Host
 {
     public static class Program
     {
-        /// <summary>The handheld's scanner, made once for the life of the program.</summary>
+        /// <summary>The handheld's scanner.</summary>
         static ScanManager scanner;
 
         public static void Main()
@@ -22,22 +22,19 @@ namespace Host
         }
 
         /// <summary>
-        /// The scanner as the Android head kept it: locked to this app, each read handed to the app's pages as the
-        /// "ScannerData" message.
+        /// As the Android head on create: a scan manager of its own (the last one released), locked to this app, each
+        /// read handed to the app's pages as the "ScannerData" message.
         /// </summary>
-        static ScanManager Scanner()
+        static void StartScanner()
         {
-            if (scanner == null)
+            scanner?.ReleaseScanManager();
+            scanner = ScanManager.CreateScanManager(new Android.Content.Context());
+            scanner.LockScanner();
+            scanner.Data += (sender, e) =>
             {
-                scanner = ScanManager.CreateScanManager(new Android.Content.Context());
-                scanner.LockScanner();
-                scanner.Data += (sender, e) =>
-                {
-                    if (e.P0.GetResult() == DecodeResult.Result.Success)
-                        MessagingCenter.Send<string, string>(nameof(ScanManager), "ScannerData", e.P0.Data);
-                };
-            }
-            return scanner;
+                if (e.P0.GetResult() == DecodeResult.Result.Success)
+                    MessagingCenter.Send<string, string>(nameof(ScanManager), "ScannerData", e.P0.Data);
+            };
         }
 
         /// <summary>
@@ -50,12 +47,12 @@ namespace Host
             App.VNEXTDATASERVICEPATH = App.VNEXTSECURITYSERVICEPATH = App.VNEXTAUTHSERVERPATH = server;
             App.IsPhone = bool.TryParse(Environment.GetEnvironmentVariable("MOBILEINVENTORY_PHONE"), out bool phone) && phone;
 
-            Scanner();
+            StartScanner();
             Screen screen = Screen.Start(() => new App());
             // The user signs in on the sign-in page the login page presents.
             screen.AddCommand("login", OAuthLoginPresenter.SignIn);
             // The trigger of the hardware scanner with a code in front of it, and the camera of a scan page shown one.
-            screen.AddCommand("scan", code => { ScannerDevice.PresentCode(code); Scanner().StartRead(); });
+            screen.AddCommand("scan", code => { ScannerDevice.PresentCode(code); scanner.StartRead(); });
             screen.AddCommand("camera", code => (screen.CurrentPage.FindByName<ZXingScannerView>("ScannerView")
                 ?? throw new ScreenException("no camera scanner on this page")).ShowCode(code));
             return screen;
