@@ -35,8 +35,10 @@ namespace Server
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
             builder.Services.ConfigureHttpJsonOptions(o => Db.Configure(o.SerializerOptions));
-            var app = builder.Build();
             var d = Db.Load(Path.Combine(dir, "seed.json"));
+            // The data, for tests: app.Services.GetRequiredService<Db>().
+            builder.Services.AddSingleton(d);
+            var app = builder.Build();
             // One request at a time on the shared tables.
             var gate = new SemaphoreSlim(1);
             app.Use(async (c, next) => { await gate.WaitAsync(); try { await next(); } finally { gate.Release(); } });

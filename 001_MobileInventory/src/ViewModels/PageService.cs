@@ -188,6 +188,8 @@ namespace MobileInventory.ViewModels
             // The list is reversed so the scan runs from the top down, and index 0, the current
             // page, is dropped because the final PopAsync takes it off instead.
             pageStack.Reverse();
+            // Already on a page of that type (a hardware scan counted on the page itself): stay.
+            if (pageStack[0].GetType().FullName == destination.GetType().FullName) return;
             pageStack.RemoveAt(0);
             foreach (var page in pageStack)
             {

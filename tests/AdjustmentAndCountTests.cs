@@ -1,0 +1,102 @@
+using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using MobileInventory.Views;
+using Plugin.SimpleAudioPlayer;
+using Xunit;
+
+namespace Tests
+{
+    public class AdjustmentAndCountTests
+    {
+        static Server.Db Data(AppSession session) => session.Server.Services.GetRequiredService<Server.Db>();
+
+        static void ToMenu(AppSession session, string button) => session.Run("login admin", "ok", "ok", "tap Warehouse", "tap Default",
+            "pick SelectedWarehouse Main Warehouse", "tap Select", "tap Main Menu", "tap Inventory", "tap " + button);
+
+        static void Bin(AppSession session, string aisle, string shelf, string bin) =>
+            session.Run("type txtAisle " + aisle, "type txtShelf " + shelf, "type txtBin " + bin, "tap Next");
+
+        [Fact]
+        public void AnAdjustmentLowersTheBinStockWithItsReasonAndRecordsTheDiscardReasonOnASerial()
+        {
+            using var session = new AppSession();
+            ToMenu(session, "Adjustments");
+            session.Run("select AdjustmentReasonsList 2", "tap Select");   // Damaged
+            Bin(session, "1", "A", "1");
+            string screen = session.Run("scan 012345678905", "type txtQuantity 3", "tap OK", "scan 100001");
+            Assert.Contains("1. 012345678905 | 3", screen);
+            Assert.Contains("2. 100001 | 1", screen);
+
+            session.Run("tap Done");
+
+            var d = Data(session);
+            Assert.IsType<AdjustmentReasonView>(session.Page);
+            Assert.Equal(7, d.LocationBinItems.Single(r => r.IxLocationBinItem == 1).BinQty);
+            Assert.Contains(d.ItemAdjustments, a => a.IxItem == 1 && a.IxAdjustmentReason == 2 && a.IxLocationBin == 1 && a.Qty == 3);
+            Assert.Contains(d.ItemAdjustments, a => a.IxItem == 4 && a.IxSerialItem == 1 && a.IxAdjustmentReason == 2 && a.Qty == 1);
+            Assert.Equal(2, d.SerialItems.Single(s => s.SerialNumber == 100001).IxDiscardReason);
+        }
+
+        [Fact]
+        public void RepeatScansAddUpAndAnItemWithNoStockInTheBinGetsANegativeRow()
+        {
+            using var session = new AppSession();
+            ToMenu(session, "Adjustments");
+            session.Run("select AdjustmentReasonsList 3", "tap Select");   // Lost
+            Bin(session, "1", "A", "1");
+            string screen = session.Run("scan 012345678929", "type txtQuantity 2", "tap OK", "scan 012345678929", "type txtQuantity 3", "tap OK");
+            Assert.Contains("1. 012345678929 | 5", screen);
+
+            session.Run("tap Done");
+
+            var d = Data(session);
+            Assert.Equal(-5, d.LocationBinItems.Single(r => r.IxLocationBin == 1 && r.IxItem == 3).BinQty);
+            Assert.Contains(d.ItemAdjustments, a => a.IxItem == 3 && a.IxAdjustmentReason == 3 && a.Qty == 5);
+        }
+
+        [Fact]
+        public void ACycleCountSetsTheCountedQuantityRecordsTheDifferenceAndMarksSerialsNotFoundAsLost()
+        {
+            using var session = new AppSession();
+            ToMenu(session, "Count");
+            string screen = session.Run("type txtAisle 1", "type txtShelf A", "type txtBin 2", "tap Next");
+            Assert.Contains("1. GLOVESL | 0", screen);
+            Assert.Contains("2. DRILL18V | 0", screen);
+
+            CrossSimpleAudioPlayer.Played.Clear();
+            screen = session.Run("scan 012345678929", "type txtQuantity 9", "tap OK", "scan 100001", "scan 100001");
+            Assert.Contains("1. GLOVESL | 9", screen);
+            Assert.Contains("2. DRILL18V | 1", screen);   // the second read of a serial is not counted
+            Assert.Equal(new[] { "error.wav" }, CrossSimpleAudioPlayer.Played);
+
+            session.Run("tap Done");
+
+            var d = Data(session);
+            Assert.IsType<CycleCountLocationView>(session.Page);
+            Assert.Equal(9, d.LocationBinItems.Single(r => r.IxLocationBinItem == 4).BinQty);
+            Assert.Contains(d.ItemAdjustments, a => a.IxItem == 3 && a.IxAdjustmentReason == 1 && a.IxLocationBin == 2 && a.Qty == -3);
+            Assert.False(d.SerialItems.Single(s => s.SerialNumber == 100001).LostInventory);
+            Assert.True(d.SerialItems.Single(s => s.SerialNumber == 100002).LostInventory);
+            Assert.Single(d.ItemAdjustments, a => a.IxItem == 4 && a.Qty == 1);
+        }
+
+        [Fact]
+        public void AQuantityNeedsASelectedUnserializedRowAndABlankOneCountsNothing()
+        {
+            using var session = new AppSession();
+            ToMenu(session, "Count");
+            session.Run("type txtAisle 1", "type txtShelf A", "type txtBin 2", "tap Next");
+
+            string screen = session.Run("select AdjustedItemList 1", "tap lblInstruction", "tap Quantity");
+            Assert.Contains("A record selection is required for this action", screen);
+
+            CrossSimpleAudioPlayer.Played.Clear();
+            session.Run("ok", "select AdjustedItemList 2", "tap Quantity");
+            Assert.IsType<CycleCountLocationBinItemsView>(session.Page);
+            Assert.Equal(new[] { "error.wav" }, CrossSimpleAudioPlayer.Played);
+
+            screen = session.Run("select AdjustedItemList 1", "tap Quantity", "tap OK");
+            Assert.Contains("1. GLOVESL | 0", screen);
+        }
+    }
+}
