@@ -81,13 +81,18 @@ namespace Tests
         }
 
         [Fact]
-        public void AQuantityNeedsASelectedUnserializedRowAndABlankOneCountsNothing()
+        public void AnUnknownBinAndAQuantityWithoutASelectedUnserializedRowAreRefusedAndABlankOneCountsNothing()
         {
             using var session = new AppSession();
             ToMenu(session, "Count");
-            session.Run("type txtAisle 1", "type txtShelf A", "type txtBin 2", "tap Next");
+            CrossSimpleAudioPlayer.Played.Clear();
+            string screen = session.Run("type txtAisle 9", "type txtShelf Z", "type txtBin 9", "enter txtBin");
+            Assert.IsType<CycleCountLocationView>(session.Page);
+            Assert.Contains("entry txtAisle = \"\"", screen);
+            Assert.Equal(new[] { "error.wav" }, CrossSimpleAudioPlayer.Played);
+            session.Run("type txtAisle 1", "type txtShelf A", "type txtBin 2", "enter txtBin");
 
-            string screen = session.Run("select AdjustedItemList 1", "tap lblInstruction", "tap Quantity");
+            screen = session.Run("select AdjustedItemList 1", "tap lblInstruction", "tap Quantity");
             Assert.Contains("A record selection is required for this action", screen);
 
             CrossSimpleAudioPlayer.Played.Clear();

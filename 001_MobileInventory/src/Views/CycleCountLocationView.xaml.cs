@@ -55,6 +55,7 @@ namespace MobileInventory.Views
                         Shelf = txtShelf.Text,
                         Bin = txtBin.Text
                     };
+                    ViewModel.OnLocationNextButtonCommand.Execute(boundLocation);
                 }
             };
 
