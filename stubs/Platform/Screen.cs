@@ -16,6 +16,7 @@ namespace MobileInventory.Platform
     {
         readonly Dictionary<string, Action<string>> commands = new Dictionary<string, Action<string>>(StringComparer.OrdinalIgnoreCase);
         Page shown;
+        readonly HashSet<Cell> appeared = new HashSet<Cell>();
 
         /// <summary>How long a command may take to settle (async work of the app, e.g. calls to the server).</summary>
         public TimeSpan Timeout { get; set; } = TimeSpan.FromSeconds(15);
@@ -334,6 +335,8 @@ namespace MobileInventory.Platform
                     for (int i = 0; i < rows.Count; i++)
                         sb.AppendLine($"  {(rows[i].BindingContext == lv.SelectedItem && lv.SelectedItem != null ? "*" : " ")}{i + 1}. " + Line(rows[i]));
                     if (rows.Count == 0) sb.AppendLine("    (no rows)");
+                    // Rows shown for the first time come into view, as on a device's list.
+                    foreach (var row in rows.Where(appeared.Add).ToList()) lv.SendCellAppearing(row);
                     return;
                 case ItemsView iv:
                     sb.AppendLine($"items {label}: {(iv.ItemsSource as IEnumerable)?.Cast<object>().Count() ?? 0}");

@@ -132,6 +132,7 @@ namespace MobileInventory.ViewModels
                 Message = $"UserName:{App.User.UserName} {Message}",
                 StackTrace = StackTrace
             };
+            await repository.WriteErrorAsync(error.Level, error.Logger, error.Message, error.StackTrace);
         }
         public async Task WriteTraceAsync(string Level, string Logger, string Message)
         {
@@ -157,6 +158,7 @@ namespace MobileInventory.ViewModels
                 Message = $"UserName:{App.User.UserName} {Message}",
                 StackTrace = StackTrace
             };
+            repository.WriteError(error.Level, error.Logger, error.Message, error.StackTrace);
         }
         #endregion
 

@@ -63,6 +63,12 @@ namespace MobileInventory.Views
             ViewModel.OnShowPendingItemDetailCommand.Execute(null);
         }
 
+        void lvTransferItemList_ItemAppearing(object sender, ItemVisibilityEventArgs e)
+        {
+            // The last row coming into view asks for the next page, as an infinite-scroll list does.
+            if (e.ItemIndex == ViewModel.Items.Count - 1) ViewModel.Items.LoadMoreAsync();
+        }
+
         void lvTransferItemList_Refreshing(object sender, System.EventArgs e)
         {
             ViewModel.OnRefreshPendingItem.Execute(null);
