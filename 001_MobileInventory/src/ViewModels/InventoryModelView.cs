@@ -106,8 +106,9 @@ namespace MobileInventory.ViewModels
             _pageService = pageService;
             OnMenuButtonCommand = new Command<Xamarin.Forms.Button>(async (item) => await MenuButtonCommand(item));
             OnRefreshMenuButtonsCommnd = new Command(async () => await RefreshMenuButtonsCommnd());
-            // Menu buttons are set from App's counts as they are at construction time. They only
-            // change again when the refresh command runs.
+            // Menu buttons are set from App's counts as they are at construction time. They
+            // change again when the refresh command runs and when StatusChecker reports new counts.
+            StatusChecker.UserStatusUpdated += StatusChecker_UserStatusUpdated;
             this.SetViewState();
             // A claim missing from App.APPCLAIMS makes TryGetValue set val to null, so the
             // matching feature stays disabled.

@@ -89,6 +89,7 @@ namespace MobileInventory.ViewModels
                 OnPropertyChanged(nameof(SelectedLocationBinItemDescription));
             }
         }
+        public string PageTitle { get => "Show Location"; }
         public ObservableCollection<ExtLocationBin> WarehouseBins { get => _WarehouseBins; set { _WarehouseBins = value; OnPropertyChanged(nameof(WarehouseBins)); } }
         public ObservableCollection<Item> Items { get => _Items; set { _Items = value; OnPropertyChanged(nameof(Items)); } }
 
