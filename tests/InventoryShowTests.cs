@@ -4,27 +4,19 @@ using MobileInventory;
 using MobileInventory.ViewModels;
 using MobileInventory.Views;
 using Plugin.SimpleAudioPlayer;
-using Xamarin.Forms;
 using Xunit;
 
 namespace Tests
 {
     public class InventoryShowTests
     {
-        /// <summary>
-        /// Signs in, picks the main warehouse and opens the inventory menu. Until a warehouse is picked, each status
-        /// sync (every 10 s) that changes a count makes the main menu ask for one again: such an alert is answered.
-        /// </summary>
+        /// <summary>Signs in, picks the main warehouse and opens the inventory menu.</summary>
         public static AppSession InventoryMenu()
         {
             var session = new AppSession();
-            session.Screen.AddCommand("scan", code => MessagingCenter.Send<string, string>("Host", "ScannerData", code));
-            session.Run("login admin", "ok", "ok");
-            foreach (string command in new[] { "tap Warehouse", "tap Default", "pick SelectedWarehouse Main Warehouse", "tap Select", "back", "tap Inventory" })
-            {
-                if (command == "tap Inventory") App.CycleCountCount = 0;
-                while (session.Run(command).StartsWith("an alert is open")) session.Run("ok");
-            }
+            session.Run("login admin", "ok", "ok", "tap Warehouse", "tap Default", "pick SelectedWarehouse Main Warehouse", "tap Select", "back");
+            App.CycleCountCount = 0;
+            session.Run("tap Inventory");
             Assert.IsType<InventoryMenuView>(session.Page);
             return session;
         }
