@@ -785,7 +785,8 @@ namespace MobileInventory.ViewModels
                         // hardware scan does not pop the items page.
                         if (currentPage.Equals(nameof(ScanPage))) await _pageService.PopAsync();
                         IsOkVisible = true;
-                        SelectedLocationBinItem = null;
+                        // The row stays selected, so OK on the serial page gives it this count.
+                        SerialScannedCount = SelectedLocationBinItem.SerialNumbers.Count;
                         // Replacing the collection makes the bound list redraw.
                         // ObservableCollection only reports adds and removes, not changes to
                         // properties of the items it holds.
