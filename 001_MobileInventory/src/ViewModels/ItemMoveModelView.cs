@@ -125,6 +125,9 @@ namespace MobileInventory.ViewModels
         /// </summary>
         private string Logger = "MobileInventory.ViewModels.ItemMoveModelView";
         public ObservableCollection<ExtLocationBinItem> LocationBinItems { get; set; } = new ObservableCollection<ExtLocationBinItem>();
+        /// <summary>The number of bins in the list the bin page shows.</summary>
+        public int ItemCountActiveList => LocationBinItems.Count;
+        public bool IsListLoading { get; set; }
         public ItemMoveModelView(IPageService pageService)
         {
             _pageService = pageService;
@@ -340,6 +343,7 @@ namespace MobileInventory.ViewModels
                         this.LocationBinItems.Add(extLocationBinItem);
                     }
                     OnPropertyChanged("LocationBinItems");
+                    OnPropertyChanged("ItemCountActiveList");
                 }
                 else if (items.Count.Equals(1))
                 {
