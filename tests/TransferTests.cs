@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
+using Microsoft.Extensions.DependencyInjection;
 using MobileInventory.Views;
-using Newtonsoft.Json;
 using Plugin.SimpleAudioPlayer;
 using Xunit;
-using zendelor.entity.core.models;
 
 namespace Tests
 {
@@ -28,11 +25,11 @@ namespace Tests
             return session;
         }
 
-        static T Get<T>(AppSession s, string path) => JsonConvert.DeserializeObject<T>(new HttpClient().GetStringAsync(s.Url + "/Api/Inventory/" + path).Result);
+        static Server.Db Data(AppSession s) => s.Server.Services.GetRequiredService<Server.Db>();
 
-        static int? Qty(AppSession s, int bin, int item) => Get<List<LocationBinItem>>(s, "LocationBinItem/GetLocationBinItem/" + bin).FirstOrDefault(r => r.IxItem == item)?.BinQty;
+        static int? Qty(AppSession s, int bin, int item) => Data(s).LocationBinItems.FirstOrDefault(r => r.IxLocationBin == bin && r.IxItem == item)?.BinQty;
 
-        static int BinOf(AppSession s, long serial) => Get<SerialItem>(s, "Serial/" + serial).IxLocationBin;
+        static int BinOf(AppSession s, long serial) => Data(s).SerialItems.First(x => x.SerialNumber == serial).IxLocationBin;
 
         [Fact]
         public void TheTransferMenuOpensManualTransferAndItemMoveAndGoesBackToInventory()
@@ -123,7 +120,7 @@ namespace Tests
             Assert.Contains("entry txtAisle = \"\"", screen);
             Assert.Contains("error.wav", CrossSimpleAudioPlayer.Played);
             Assert.Equal(12, Qty(session, 2, Gloves));
-            Assert.Equal(1, Get<List<LocationBinItem>>(session, "LocationBinItem/GetByIxItem/3/1").Count);
+            Assert.Single(Data(session).LocationBinItems, r => r.IxItem == Gloves);
         }
 
         [Fact]
