@@ -39,7 +39,8 @@ namespace Tests
             using var session = InventoryMenu();
             Put(session, "Serial", "{\"SerialNumber\": 100009, \"IxItem\": 4, \"IxLocationBin\": 2}");
 
-            string screen = session.Run("tap Show Location", "type txtAisle 1", "type txtShelf a", "type txtBin 2", "tap Next");
+            Assert.Contains("\nShow Location\n", session.Run("tap Show Location"));
+            string screen = session.Run("type txtAisle 1", "type txtShelf a", "type txtBin 2", "tap Next");
 
             Assert.IsType<ShowLocationBinItemsView>(session.Page);
             Assert.Contains("1. GLOVESL | 12", screen);

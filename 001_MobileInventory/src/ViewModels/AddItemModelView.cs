@@ -226,6 +226,7 @@ namespace MobileInventory.ViewModels
         public float Weight { get => _Weight; set { _Weight = value; OnPropertyChanged(nameof(Weight)); } }
         public float MarketCost { get => _MarketCost; set { _MarketCost = value; OnPropertyChanged(nameof(MarketCost)); } }
         public float ItemPrice { get => _ItemPrice; set { _ItemPrice = value; OnPropertyChanged(nameof(ItemPrice)); } }
+        public string PageTitle { get => "Add Item"; }
         #endregion
         #region Commands
 
