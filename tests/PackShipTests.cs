@@ -139,5 +139,29 @@ namespace Tests
             Assert.Equal(new[] { "error.wav", "error.wav" }, CrossSimpleAudioPlayer.Played);
             Assert.Equal(1, Shipped(session).Single().IxSerialItem);
         }
+
+        [Fact]
+        public void OnAPhoneTheScanButtonShipsByTheCameraUntilEveryLineIsShipped()
+        {
+            System.Environment.SetEnvironmentVariable("MOBILEINVENTORY_PHONE", "true");
+            try
+            {
+                using var session = new AppSession();
+                ToDocuments(session);
+                string screen = session.Run("select lvShippingDock 1");
+                Assert.DoesNotContain("[ Done ]", screen);
+
+                session.Run("tap Scan", "camera 012345678905");
+                Assert.IsType<PackShipQuantityView>(session.Page);
+                session.Run("type txtQuantity 2", "tap OK");
+                screen = session.Run("tap Scan", "camera 100001");
+
+                Assert.IsType<PackShipOrderLineView>(session.Page);
+                Assert.Contains("2. DRILL18V | 1 | 1", screen);
+                Assert.Contains("[ Done ] (disabled)", screen);
+                Assert.DoesNotContain("[ Scan ]", screen);
+            }
+            finally { System.Environment.SetEnvironmentVariable("MOBILEINVENTORY_PHONE", null); }
+        }
     }
 }
