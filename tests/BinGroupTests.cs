@@ -1,5 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
+using MobileInventory;
+using MobileInventory.Services;
 using MobileInventory.Views;
 using Newtonsoft.Json;
 using Xunit;
@@ -9,16 +12,63 @@ namespace Tests
 {
     public class BinGroupTests
     {
-        static readonly string[] ToBinConfig = { "login admin", "ok", "ok", "tap Warehouse", "tap Default", "pick SelectedWarehouse Main Warehouse", "tap Select", "tap Bin Config" };
+        /// <summary>
+        /// The program started by admin, signed in earlier with warehouse 1 as default (no warehouse alerts to race the
+        /// status sync's), then Warehouse > Bin Config.
+        /// </summary>
+        static AppSession AtBinConfig()
+        {
+            var session = new AppSession(start: false);
+            var keychain = new KeychainStoreN();
+            keychain.SaveCredentials("admin", App.APPNAME, new Dictionary<string, string> { ["AuthToken"] = "token", ["UserName"] = "admin", ["IxUser"] = "1", ["IxLocation"] = "1" });
+            keychain.AddOrUpdateCredential("admin", App.APPNAME + "_LastSelectedWarehouse", "LastSelectedWarehouse", "1");
+            session.Start();
+            session.Run("tap Warehouse", "tap Bin Config");
+            return session;
+        }
 
         static BinGroupName[] Stored(AppSession session) =>
             JsonConvert.DeserializeObject<BinGroupName[]>(new HttpClient().GetStringAsync(session.Url + "/Api/Inventory/BinGroupName/GetBy/1").Result);
 
         [Fact]
+        public void ANewGroupWithTwoScannedBinsIsStoredWithCountTwoAndEditingItToDeleteOneLeavesOne()
+        {
+            using var session = AtBinConfig();
+            string screen = session.Run("tap Add", "type txtName Back", "type txtItemDescription Back aisles", "tap Next", "scan 1-B-1", "scan 2-A-1", "tap Done");
+
+            Assert.IsType<BinGroupNameView>(session.Page);
+            Assert.Contains("2. Back | 2", screen);
+            var back = Stored(session).Single(g => g.Name == "Back");
+            Assert.Equal("Back aisles", back.Description);
+            Assert.Equal(new[] { 3, 4 }, back.LocationBinGroupNames.Select(l => l.IxLocationBin).OrderBy(ix => ix));
+
+            screen = session.Run("select BinGroupList 2", "tap Edit", "type txtItemDescription Rear aisles", "tap Next", "select LocationBinGroupList 1", "tap Delete", "tap Done");
+
+            Assert.Contains("2. Back | 1", screen);
+            back = Stored(session).Single(g => g.Name == "Back");
+            Assert.Equal("Rear aisles", back.Description);
+            Assert.Equal(4, back.LocationBinGroupNames.Single().IxLocationBin);
+        }
+
+        [Fact]
+        public void RescanningRestoresADeletedBinAndAddsNoDoubleAndDeletingAnUnsavedBinDropsIt()
+        {
+            using var session = AtBinConfig();
+            string screen = session.Run("select BinGroupList 1", "tap Next", "select LocationBinGroupList 1", "tap Delete", "scan 1-A-1", "scan 1-B-1", "scan 1-B-1");
+
+            Assert.Contains("1. 1-A-1", screen);
+            Assert.Contains("3. 1-B-1", screen);
+            Assert.DoesNotContain("4.", screen);
+            screen = session.Run("select LocationBinGroupList 3", "tap Delete", "tap Done");
+
+            Assert.Contains("1. Front | 2", screen);
+            Assert.Equal(new[] { 1, 2 }, Stored(session).Single(g => g.Name == "Front").LocationBinGroupNames.Select(l => l.IxLocationBin).OrderBy(ix => ix));
+        }
+
+        [Fact]
         public void AGroupWithoutANameIsRefusedAndNothingIsStored()
         {
-            using var session = new AppSession();
-            session.Run(ToBinConfig);
+            using var session = AtBinConfig();
             string screen = session.Run("tap Add", "type txtItemDescription Back aisles", "tap Next");
 
             Assert.Contains("Group name is required field!", screen);
