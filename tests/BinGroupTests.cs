@@ -1,20 +1,18 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
 using MobileInventory;
 using MobileInventory.Services;
 using MobileInventory.Views;
-using Newtonsoft.Json;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
-using zendelor.entity.core.models;
 
 namespace Tests
 {
     public class BinGroupTests
     {
         /// <summary>
-        /// The program started by admin, signed in earlier with warehouse 1 as default (no warehouse alerts to race the
-        /// status sync's), then Warehouse > Bin Config.
+        /// The program started by admin, signed in earlier with warehouse 1 as default (so the main menu asks for none),
+        /// then Warehouse > Bin Config.
         /// </summary>
         static AppSession AtBinConfig()
         {
@@ -27,8 +25,13 @@ namespace Tests
             return session;
         }
 
-        static BinGroupName[] Stored(AppSession session) =>
-            JsonConvert.DeserializeObject<BinGroupName[]>(new HttpClient().GetStringAsync(session.Url + "/Api/Inventory/BinGroupName/GetBy/1").Result);
+        /// <summary>Warehouse 1's groups in the server's data by name: "description: ids of its bins".</summary>
+        static Dictionary<string, string> Stored(AppSession session)
+        {
+            var data = session.Server.Services.GetRequiredService<Server.Db>();
+            return data.BinGroupNames.Where(g => g.IxLocation == 1).ToDictionary(g => g.Name ?? "", g => g.Description + ": " + string.Join(" ",
+                data.LocationBinGroupNames.Where(l => l.IxBinGroupName == g.IxBinGroupName).Select(l => l.IxLocationBin).OrderBy(ix => ix)));
+        }
 
         [Fact]
         public void ANewGroupWithTwoScannedBinsIsStoredWithCountTwoAndEditingItToDeleteOneLeavesOne()
@@ -38,16 +41,12 @@ namespace Tests
 
             Assert.IsType<BinGroupNameView>(session.Page);
             Assert.Contains("2. Back | 2", screen);
-            var back = Stored(session).Single(g => g.Name == "Back");
-            Assert.Equal("Back aisles", back.Description);
-            Assert.Equal(new[] { 3, 4 }, back.LocationBinGroupNames.Select(l => l.IxLocationBin).OrderBy(ix => ix));
+            Assert.Equal("Back aisles: 3 4", Stored(session)["Back"]);
 
             screen = session.Run("select BinGroupList 2", "tap Edit", "type txtItemDescription Rear aisles", "tap Next", "select LocationBinGroupList 1", "tap Delete", "tap Done");
 
             Assert.Contains("2. Back | 1", screen);
-            back = Stored(session).Single(g => g.Name == "Back");
-            Assert.Equal("Rear aisles", back.Description);
-            Assert.Equal(4, back.LocationBinGroupNames.Single().IxLocationBin);
+            Assert.Equal("Rear aisles: 4", Stored(session)["Back"]);
         }
 
         [Fact]
@@ -62,7 +61,7 @@ namespace Tests
             screen = session.Run("select LocationBinGroupList 3", "tap Delete", "tap Done");
 
             Assert.Contains("1. Front | 2", screen);
-            Assert.Equal(new[] { 1, 2 }, Stored(session).Single(g => g.Name == "Front").LocationBinGroupNames.Select(l => l.IxLocationBin).OrderBy(ix => ix));
+            Assert.Equal("Front aisles: 1 2", Stored(session)["Front"]);
         }
 
         [Fact]
@@ -74,7 +73,7 @@ namespace Tests
             Assert.Contains("Group name is required field!", screen);
             session.Run("ok");
             Assert.IsType<BinGroupNameDetailView>(session.Page);
-            Assert.Equal(new[] { "Front" }, Stored(session).Select(g => g.Name));
+            Assert.Equal(new[] { "Front" }, Stored(session).Keys);
         }
     }
 }
