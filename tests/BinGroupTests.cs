@@ -65,6 +65,17 @@ namespace Tests
         }
 
         [Fact]
+        public void AfterDoneTheNextNewGroupGetsItsScannedBins()
+        {
+            using var session = AtBinConfig();
+            session.Run("tap Add", "type txtName Back", "tap Next", "scan 1-B-1", "tap Done");
+            string screen = session.Run("tap Add", "type txtName Side", "tap Next", "scan 2-A-1", "tap Done");
+
+            Assert.Contains("3. Side | 1", screen);
+            Assert.Equal(": 4", Stored(session)["Side"]);
+        }
+
+        [Fact]
         public void AGroupWithoutANameIsRefusedAndNothingIsStored()
         {
             using var session = AtBinConfig();

@@ -468,7 +468,8 @@ namespace MobileInventory.ViewModels
             SelectedBinGroupName = null; SelectedBinGroupNameDescription = null;
             NotSelectedState(); 
             await LoadBinGroupNames();
-            await _pageService.PopToPageType(new BinGroupNameView());
+            // Back to the list page this view model backs (a new page would make a view model that takes the scans).
+            await _pageService.PopToPageType(Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.First(p => p is BinGroupNameView));
         }
         async Task CancelButtonCommand()
         {
