@@ -26,10 +26,14 @@ namespace Tests
 
         static IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
 
-        /// <summary>Signs the user in, answers the main menu's two warehouse alerts and chooses the default warehouse and bin.</summary>
-        static AppSession SignedInWithDefaultWarehouse(string user = "admin")
+        /// <summary>
+        /// Signs the user in, answers the main menu's two warehouse alerts and chooses the default warehouse and bin; with
+        /// refresh false no status refresh runs meanwhile, however long that takes.
+        /// </summary>
+        static AppSession SignedInWithDefaultWarehouse(string user = "admin", bool refresh = true)
         {
             var session = new AppSession();
+            if (!refresh) App.RefreshFrequency = 0;
             session.Run("login " + user, "ok", "ok", "tap Warehouse", "tap Default", "pick SelectedWarehouse Main Warehouse",
                 "pick SelectedLocationBin 1-A-1", "tap Select", "tap Main Menu");
             return session;
@@ -52,7 +56,10 @@ namespace Tests
             session.Run("ok", "ok");
             Assert.Equal(new[] { true, false, false, false, false, false }, Enabled(session));
 
-            session.Run("tap Warehouse", "tap Default", "pick SelectedWarehouse Main Warehouse", "pick SelectedLocationBin 1-A-1", "tap Select");
+            // Select with no warehouse picked leaves the page usable.
+            session.Run("tap Warehouse", "tap Default");
+            Assert.DoesNotContain("Loading", session.Run("tap Select"));
+            session.Run("pick SelectedWarehouse Main Warehouse", "pick SelectedLocationBin 1-A-1", "tap Select");
             Assert.IsType<WarehouseMenuView>(session.Page);
             session.Run("tap Main Menu");
 
@@ -79,6 +86,15 @@ namespace Tests
             Assert.Equal(0, App.IxLocationBin);
             Assert.Empty(Stored(App.APPNAME + "_LastSelectedLocationBin"));
             Assert.Equal(1, App.IxWarehouse);
+
+            // A stored bin, then another warehouse with no bin: the default bin goes with the stored one.
+            session.Run("pick SelectedLocationBin 2-B-1", "tap Select", "tap Default", "pick SelectedWarehouse North Warehouse", "tap Select");
+            Assert.Equal(0, App.IxLocationBin);
+            screen = session.Run("tap Default");
+            Assert.Contains("picker SelectedWarehouse = \"North Warehouse\"", screen);
+            Assert.Contains("picker SelectedLocationBin = \"\"", screen);
+            session.Run("tap Cancel", "tap Main Menu", "tap Inventory");
+            Assert.Contains("entry txtAisle = \"\"", session.Run("tap Show Location"));
         }
 
         [Fact]
@@ -112,7 +128,7 @@ namespace Tests
         [Fact]
         public void TheStatusRefreshTurnsTheMenuButtonsRedAndAStoppedServerShowsTheDisconnectedState()
         {
-            using var session = SignedInWithDefaultWarehouse();
+            using var session = SignedInWithDefaultWarehouse(refresh: false);
             var menu = (MainMenuModelView)session.Page.BindingContext;
             Assert.Equal(Plain, ButtonOf(session, "Inventory").BackgroundColor);
 

@@ -63,9 +63,9 @@ namespace MobileInventory.ViewModels
         }
         async Task SelectButtonCommand()
         {
-            IsLoading = true;
             if (SelectedWarehouse != null)
             {
+                IsLoading = true;
                 // A result of zero or less counts as a failed save; App.IxWarehouse then keeps its
                 // old value and the page still closes.
                 if (KeychainStore.AddOrUpdateCredential(App.User.UserName, App.APPNAME + "_LastSelectedWarehouse", "LastSelectedWarehouse", SelectedWarehouse.IxLocation.ToString()) <= 0)
@@ -92,9 +92,9 @@ namespace MobileInventory.ViewModels
                 }
                 else
                 {
-                    // With no bin chosen the stored bin is cleared, but App.IxLocationBin keeps
-                    // its value.
+                    // With no bin chosen the stored bin is cleared, and App.IxLocationBin with it.
                     KeychainStore.ClearCredentials(App.APPNAME + "_LastSelectedLocationBin");
+                    App.IxLocationBin = 0;
                 }
                 WarehouseSaved?.Invoke(this, new EventArgs());
                 await _pageService.PopAsync();
