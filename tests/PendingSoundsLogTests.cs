@@ -28,7 +28,6 @@ namespace Tests
             new KeychainStoreN().AddOrUpdateCredential("admin", App.APPNAME + "_LastSelectedWarehouse", "LastSelectedWarehouse", "1");
             session.Start();
             session.Run("tap Preferences", "switch EnableAudioCount " + (on ? "on" : "off"), "tap Select");
-            session.Start();   // preferences take effect at the next start
             CrossSimpleAudioPlayer.Played.Clear();
             return session;
         }
@@ -112,6 +111,11 @@ namespace Tests
             var error = Assert.Single(Data(session).Errors);
             Assert.StartsWith("UserName:admin", error.Message);
             Assert.Contains("Int64", error.StackTrace);
+
+            // Signed out, the login page takes the scan and its error record still reaches the server.
+            session.Run("tap Logout", "scan 12345678901234567890");
+            Assert.IsType<LoginView>(session.Page);
+            Assert.Equal(2, Data(session).Errors.Count);
         }
     }
 }

@@ -122,14 +122,14 @@ namespace MobileInventory.ViewModels
         public async Task WriteErrorAsync(string Level, string Logger, string Message, string StackTrace)
         {
             var repository = DependencyService.Get<ILoggingStore>(DependencyFetchTarget.NewInstance);
-            // Each record prefixes the message with "UserName:" and the current user's name, so
-            // App.User must be set before any of these methods is called.
+            // Each record prefixes the message with "UserName:" and the current user's name, empty
+            // when no user is signed in.
             var error = new zendelor.entity.core.models.Error()
             {
                 TimeStamp = DateTime.Now,
                 Level = Level,
                 Logger = Logger,
-                Message = $"UserName:{App.User.UserName} {Message}",
+                Message = $"UserName:{App.User?.UserName} {Message}",
                 StackTrace = StackTrace
             };
             await repository.WriteErrorAsync(error.Level, error.Logger, error.Message, error.StackTrace);
@@ -142,7 +142,7 @@ namespace MobileInventory.ViewModels
                 TimeStamp = DateTime.Now,
                 Level = Level,
                 Logger = Logger,
-                Message = $"UserName:{App.User.UserName} {Message}",
+                Message = $"UserName:{App.User?.UserName} {Message}",
                 CreateDate = DateTime.Now,
             };
         }
@@ -155,7 +155,7 @@ namespace MobileInventory.ViewModels
                 TimeStamp = DateTime.Now,
                 Level = Level,
                 Logger = Logger,
-                Message = $"UserName:{App.User.UserName} {Message}",
+                Message = $"UserName:{App.User?.UserName} {Message}",
                 StackTrace = StackTrace
             };
             repository.WriteError(error.Level, error.Logger, error.Message, error.StackTrace);
@@ -180,7 +180,8 @@ namespace MobileInventory.ViewModels
 
         /// <summary>
         /// Pops back to the nearest page below the top whose runtime type matches the destination's
-        /// type; only the type is compared, never the instance.
+        /// type; only the type is compared, never the instance. When the top page is already of
+        /// that type, nothing is popped.
         /// </summary>
         public async Task PopToPageType(Page destination)
         {

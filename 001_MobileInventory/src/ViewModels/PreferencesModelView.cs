@@ -84,6 +84,8 @@ namespace MobileInventory.ViewModels
             });
             KeychainStore.AddOrUpdateCredential(App.User.UserName, App.APPNAME + "_Preferences", "UseShippingWizard", UseShippingWizard.ToString());
             KeychainStore.AddOrUpdateCredential(App.User.UserName, App.APPNAME + "_Preferences", "EnableAudioCount", EnableAudioCount.ToString());
+            App.UseShippingWizard = UseShippingWizard;
+            App.EnableAudioCount = EnableAudioCount;
             //Check if greater or equal to 5
             if (RefreshFrequency >= 5)
             {
