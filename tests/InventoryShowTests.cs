@@ -63,11 +63,14 @@ namespace Tests
             Assert.Contains("entry txtBin = \"\"", screen);
             Assert.Equal(new[] { "error.wav" }, CrossSimpleAudioPlayer.Played);
 
+            CrossSimpleAudioPlayer.Played.Clear();
             screen = session.Run("scan 1-A-1");
             Assert.Contains("1. HAMMER01 | 10", screen);
             Assert.Contains("2. NAILS500 | 50", screen);
-            session.Run("tap Back");
+            Assert.Empty(CrossSimpleAudioPlayer.Played);
+            session.Run("tap Back", "scan 9-Z-9");
             Assert.Equal("1", ((ShowLocationLocationView)session.Page).ViewModel.LocationAisle);
+            Assert.Equal(new[] { "error.wav" }, CrossSimpleAudioPlayer.Played);
         }
 
         [Fact]

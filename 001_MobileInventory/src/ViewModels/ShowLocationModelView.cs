@@ -125,7 +125,8 @@ namespace MobileInventory.ViewModels
             var _currentPage = _pageService.GetCurrentPageName();
 
             // Only scan events are handled; of those, only a bin scan on the location entry page
-            // is accepted, and everything else gives the error sound.
+            // is accepted, and everything else but the bin's aisle and shelf (raised before it)
+            // gives the error sound.
             if (e.GetType().Name.Equals("ZebraScanEventArgs"))
             {
                 Device.BeginInvokeOnMainThread(async () =>
@@ -146,7 +147,7 @@ namespace MobileInventory.ViewModels
                             App.PlayAlpha(new List<string>() { "error" });
                         }
                     }
-                    else
+                    else if (!e.PropertyName.Equals("ScannedAisle") && !e.PropertyName.Equals("ScannedShelf"))
                     {
                         App.PlayAlpha(new List<string>() { "error" });
                     }
