@@ -52,9 +52,11 @@ namespace Tests
             Assert.IsType<AddItemDetailView>(session.Page);
             Assert.Contains("A category is required to continue", session.Run("tap Next"));
 
-            session.Run("ok", "pick SelectedItemCategory Safety", "type txtItemPrice 9.5", "type txtItemDescription Work boots", "tap Next");
+            session.Run("ok", "pick SelectedItemCategory Safety", "type txtItemPrice 8", "type txtItemDescription Boots", "tap Next", "tap Back");
+            session.Run("type txtItemPrice 9.5", "type txtItemDescription Work boots", "tap Next");   // changed after a Back
             session.Run("type txtItemQunatity 3", "tap Done");
             Assert.IsType<AddItemLocationView>(session.Page);
+            Assert.Contains("ItemDescription = \"Work boots\"", session.Run("tap Cancel", "ok", "tap Show Item", "scan 777777777777"));
 
             var upc = Get<ItemUpc>(session, "ItemUPC/777777777777");
             Assert.Equal("Work boots", upc.IxItemNavigation.Description);

@@ -824,7 +824,7 @@ namespace MobileInventory.ViewModels
                     if (SelectedItemCategory != null)
                     {
                         IsLoading = true;
-                        if (SelectedItem == null)
+                        if (SelectedItem == null || SelectedItem.IxItem <= 0)
                         {
                             var _item = new Item
                             {
