@@ -52,6 +52,11 @@ namespace Tests
             var d = Data(session);
             Assert.Equal(-5, d.LocationBinItems.Single(r => r.IxLocationBin == 1 && r.IxItem == 3).BinQty);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 3 && a.IxAdjustmentReason == 3 && a.Qty == 5);
+
+            session.Run("select AdjustmentReasonsList 3", "tap Select");   // Lost again
+            Bin(session, "1", "A", "1");
+            session.Run("scan 012345678929", "type txtQuantity 1", "tap OK", "tap Done");
+            Assert.Equal(-6, d.LocationBinItems.Single(r => r.IxLocationBin == 1 && r.IxItem == 3).BinQty);
         }
 
         [Fact]
