@@ -83,6 +83,10 @@ namespace Tests
             Assert.False(d.SerialItems.Single(s => s.SerialNumber == 100001).LostInventory);
             Assert.True(d.SerialItems.Single(s => s.SerialNumber == 100002).LostInventory);
             Assert.Single(d.ItemAdjustments, a => a.IxItem == 4 && a.Qty == 1);
+
+            session.Run("type txtBin 1", "tap Next", "scan 012345678905", "type txtQuantity 6", "tap OK", "tap Done");   // the next bin, typed
+            Assert.Equal(6, d.LocationBinItems.Single(r => r.IxLocationBinItem == 1).BinQty);
+            Assert.Equal(9, d.LocationBinItems.Single(r => r.IxLocationBinItem == 4).BinQty);
         }
 
         [Fact]

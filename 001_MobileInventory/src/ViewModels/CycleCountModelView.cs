@@ -691,9 +691,9 @@ namespace MobileInventory.ViewModels
                 CountQuantity = 0;
                 LocationBinItems.Clear();
                 LocationBinItemDescription = "";
-                // State is cleared before returning to the location view so the next bin starts
-                // empty.
-                await _pageService.PopToPageType(new CycleCountLocationView());
+                // State is cleared before returning to the location page this view model backs (a
+                // new page would make a view model that takes the scans) so the next bin starts empty.
+                await _pageService.PopToPageType(Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.First(p => p is CycleCountLocationView));
                 NotSelectedState();
             }
             catch (Exception ex)
