@@ -59,16 +59,19 @@ namespace Tests
         public void AnItemWithoutACategoryOpensNoDetailAndAnExistingPriceIsUpdated()
         {
             using var session = SignedIn();
+            Data(session).Items.Single(i => i.IxItem == 6).MarketCost = 3.5;   // stored with a cost
             session.Run("tap Pending Items");
             session.Run("select lvTransferItemList 3", "tap Details");
             Assert.IsType<PendingItemListView>(session.Page);
 
             string detail = session.Run("select lvTransferItemList 1", "tap Details");
             Assert.Contains("txtItemPrice = \"2.5\"", detail);
+            Assert.Contains("txtMarketCost = \"3.5\"", detail);
             session.Run("type txtItemPrice 3", "tap Next");
 
             var prices = Data(session).ItemPrices.Where(p => p.IxItem == 6).ToList();
             Assert.Equal(3m, (decimal)Assert.Single(prices).Price);
+            Assert.Equal(3.5, Data(session).Items.Single(i => i.IxItem == 6).MarketCost);
         }
 
         [Fact]

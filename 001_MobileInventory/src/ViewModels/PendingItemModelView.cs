@@ -403,6 +403,7 @@ namespace MobileInventory.ViewModels
                         Depth = Convert.ToSingle(SelectedItem.Depth);
                         Height = Convert.ToSingle(SelectedItem.Height);
                         Weight = Convert.ToSingle(SelectedItem.Weight);
+                        MarketCost = Convert.ToSingle(SelectedItem.MarketCost);
                         PendingItemDetailView pendingItemDetailView = new PendingItemDetailView(this);
                         await _pageService.PushAsync(pendingItemDetailView);
                     }
