@@ -35,6 +35,9 @@ namespace Tests
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 1 && a.IxAdjustmentReason == 2 && a.IxLocationBin == 1 && a.Qty == 3);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 4 && a.IxSerialItem == 1 && a.IxAdjustmentReason == 2 && a.Qty == 1);
             Assert.Equal(2, d.SerialItems.Single(s => s.SerialNumber == 100001).IxDiscardReason);
+            session.Run("tap Cancel", "tap Show Location");
+            Bin(session, "1", "A", "2");
+            Assert.Contains("2. DRILL18V | 1", session.Run(""));   // the written-off serial left its bin
         }
 
         [Fact]
@@ -87,6 +90,9 @@ namespace Tests
             session.Run("type txtBin 1", "tap Next", "scan 012345678905", "type txtQuantity 6", "tap OK", "tap Done");   // the next bin, typed
             Assert.Equal(6, d.LocationBinItems.Single(r => r.IxLocationBinItem == 1).BinQty);
             Assert.Equal(9, d.LocationBinItems.Single(r => r.IxLocationBinItem == 4).BinQty);
+            session.Run("tap Cancel", "tap Show Location");
+            Bin(session, "1", "A", "2");
+            Assert.Contains("2. DRILL18V | 1", session.Run(""));   // the lost serial no longer counts there
         }
 
         [Fact]
