@@ -35,6 +35,9 @@ namespace Tests
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 1 && a.IxAdjustmentReason == 2 && a.IxLocationBin == 1 && a.Qty == 3);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 4 && a.IxSerialItem == 1 && a.IxAdjustmentReason == 2 && a.Qty == 1);
             Assert.Equal(2, d.SerialItems.Single(s => s.SerialNumber == 100001).IxDiscardReason);
+            session.Run("tap Cancel", "tap Show Location");
+            Bin(session, "1", "A", "2");
+            Assert.Contains("2. DRILL18V | 1", session.Run(""));   // the written-off serial left its bin
         }
 
         [Fact]
@@ -52,6 +55,11 @@ namespace Tests
             var d = Data(session);
             Assert.Equal(-5, d.LocationBinItems.Single(r => r.IxLocationBin == 1 && r.IxItem == 3).BinQty);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 3 && a.IxAdjustmentReason == 3 && a.Qty == 5);
+
+            session.Run("select AdjustmentReasonsList 3", "tap Select");   // Lost again
+            Bin(session, "1", "A", "1");
+            session.Run("scan 012345678929", "type txtQuantity 1", "tap OK", "tap Done");
+            Assert.Equal(-6, d.LocationBinItems.Single(r => r.IxLocationBin == 1 && r.IxItem == 3).BinQty);
         }
 
         [Fact]
@@ -78,6 +86,13 @@ namespace Tests
             Assert.False(d.SerialItems.Single(s => s.SerialNumber == 100001).LostInventory);
             Assert.True(d.SerialItems.Single(s => s.SerialNumber == 100002).LostInventory);
             Assert.Single(d.ItemAdjustments, a => a.IxItem == 4 && a.Qty == 1);
+
+            session.Run("type txtBin 1", "tap Next", "scan 012345678905", "type txtQuantity 6", "tap OK", "tap Done");   // the next bin, typed
+            Assert.Equal(6, d.LocationBinItems.Single(r => r.IxLocationBinItem == 1).BinQty);
+            Assert.Equal(9, d.LocationBinItems.Single(r => r.IxLocationBinItem == 4).BinQty);
+            session.Run("tap Cancel", "tap Show Location");
+            Bin(session, "1", "A", "2");
+            Assert.Contains("2. DRILL18V | 1", session.Run(""));   // the lost serial no longer counts there
         }
 
         [Fact]
