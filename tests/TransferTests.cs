@@ -61,6 +61,14 @@ namespace Tests
             Assert.IsType<TransferMenuView>(session.Page);
             Assert.Equal((6, null), (Qty(session, 1, Hammer), Qty(session, 1, Nails)));
             Assert.Equal((8, 50), (Qty(session, 3, Hammer), Qty(session, 3, Nails)));
+
+            // To North Warehouse: the to-bin is North's 3-C-1 (bin 8).
+            session.Run("tap Manual Xfer", "pick SelectedToWhse North Warehouse", "tap Next", "type txtAisle 1", "type txtShelf A", "type txtBin 1", "tap Next",
+                "select lvTransferItemList 1", "tap Quantity", "type txtQuantity 2", "tap OK", "tap To Bin", "type txtAisle 3", "type txtShelf C", "type txtBin 1", "tap Next");
+            Assert.Equal((4, 2), (Qty(session, 1, Hammer), Qty(session, 8, Hammer)));
+            items = session.Run("tap Inventory Menu", "tap Main Menu", "tap Warehouse", "tap Default", "pick SelectedWarehouse North Warehouse", "tap Select", "back",
+                "tap Inventory", "tap Show Location", "type txtAisle 3", "type txtShelf C", "type txtBin 1", "tap Next");
+            Assert.Contains("1. HAMMER01 | 2", items);
         }
 
         [Fact]

@@ -549,7 +549,7 @@ namespace MobileInventory.ViewModels
         private async Task TransferManualToLocationBinNextCommand()
         {
             //VALIDATE TO BIN
-            var ToSelectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, App.IxWarehouse);
+            var ToSelectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, SelectedToWhse.IxLocation);
             if (ToSelectedBin.IxLocationBin > 0)
             {
                 SelectedToLocationBin = ToSelectedBin;
@@ -729,7 +729,7 @@ namespace MobileInventory.ViewModels
         private async Task LocationToScannedEvent()
         {
             //VALIDATE TO BIN
-            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, App.IxWarehouse);
+            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, SelectedToWhse.IxLocation);
             // A valid destination bin submits the transfer straight away. No separate confirmation
             // step follows.
             if (selectedBin.IxLocationBin > 0)
