@@ -93,10 +93,15 @@ namespace Tests
             Assert.IsType<TransferManualSerialScanView>(session.Page);
             Assert.Contains("Serial's Scanned\n2", session.Run("tap ScanButton", "camera 100001", "tap ScanButton", "camera 100002"));
             Assert.Contains("DRILL18V | 2 | 2", session.Run("tap Ok"));
+            // The camera read of an item's UPC opens its quantity page.
+            session.Run("tap Scan", "camera 012345678929");
+            Assert.IsType<TransferManualQuantityView>(session.Page);
+            Assert.Contains("GLOVESL | 5 | 12", session.Run("type txtQuantity 5", "tap OK"));
 
             session.Run("tap To Bin", "type txtAisle 1", "type txtShelf B", "type txtBin 1", "tap Next");
 
             Assert.Equal((3, 3), (BinOf(session, 100001), BinOf(session, 100002)));
+            Assert.Equal((7, 5), (Qty(session, 2, Gloves), Qty(session, 3, Gloves)));
         }
 
         [Fact]

@@ -687,9 +687,9 @@ namespace MobileInventory.ViewModels
                     {
                         _ScannedItem = e.Result.Text;
                         await UPCScannedEvent();
-                        // The scanner page is popped after the UPC handling, which may itself push
-                        // the quantity or serial page.
-                        await _pageService.PopAsync();
+                        // The scanner page, if still on top, is popped after the UPC handling, which
+                        // pops it itself before it may push the quantity or serial page.
+                        if (_pageService.GetCurrentPageName().Equals(nameof(ScanPage))) await _pageService.PopAsync();
                     };
                     break;
             }
