@@ -111,6 +111,9 @@ namespace Tests
             string bins = session.Run("tap Itm Move", "scan 012345678905");
             Assert.Contains("1-A-1 | 10", bins);
             Assert.Contains("1-B-1 | 4", bins);
+            // Done does nothing until a bin row is picked.
+            Assert.Contains("Done is disabled", session.Run("tap Done"));
+            Assert.IsType<ItemMoveLocationBinItemView>(session.Page);
 
             session.Run("select lvLocationBinItemsList 2", "tap Done");
             Assert.Single(session.Page.Navigation.NavigationStack.OfType<ItemMoveQuantityView>());
