@@ -151,11 +151,12 @@ namespace Tests
                 string screen = session.Run("select lvShippingDock 1");
                 Assert.DoesNotContain("[ Done ]", screen);
 
-                session.Run("tap Scan", "camera 012345678905");
+                // The serial first: the hammer's line shipped after it gets no serial, the drill's keeps its own.
+                session.Run("tap Scan", "camera 100001", "tap Scan", "camera 012345678905");
                 Assert.IsType<PackShipQuantityView>(session.Page);
-                session.Run("type txtQuantity 2", "tap OK");
-                screen = session.Run("tap Scan", "camera 100001");
+                screen = session.Run("type txtQuantity 2", "tap OK");
 
+                Assert.Equal(new[] { (2, (int?)1), (1, (int?)null) }, Shipped(session).Select(s => (s.IxOrderLine, s.IxSerialItem)));
                 Assert.IsType<PackShipOrderLineView>(session.Page);
                 Assert.Contains("2. DRILL18V | 1 | 1", screen);
                 Assert.Contains("[ Done ] (disabled)", screen);

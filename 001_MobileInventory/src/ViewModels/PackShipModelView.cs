@@ -961,7 +961,7 @@ namespace MobileInventory.ViewModels
                         {
                             IxItem = SelectedDockLineItem.IxItemNavigation.IxItem,
                             IxOrderLine = SelectedDockLineItem.IxOrderLine,
-                            IxSerialItem = string.IsNullOrEmpty(ScannedSerialNumber) ? (int?)null : SerialItem.IxSerialItem,
+                            IxSerialItem = SelectedDockLineItem.IxItemNavigation.Serialize ? SerialItem.IxSerialItem : (int?)null,
                             Quantity = Convert.ToInt32(SelectedDockLineItem.ShippedQty),
                             EnteredDate = DateTime.Now
                         };
