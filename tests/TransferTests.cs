@@ -61,6 +61,14 @@ namespace Tests
             Assert.IsType<TransferMenuView>(session.Page);
             Assert.Equal((6, null), (Qty(session, 1, Hammer), Qty(session, 1, Nails)));
             Assert.Equal((8, 50), (Qty(session, 3, Hammer), Qty(session, 3, Nails)));
+
+            // To North Warehouse: the to-bin is North's 3-C-1 (bin 8).
+            session.Run("tap Manual Xfer", "pick SelectedToWhse North Warehouse", "tap Next", "type txtAisle 1", "type txtShelf A", "type txtBin 1", "tap Next",
+                "select lvTransferItemList 1", "tap Quantity", "type txtQuantity 2", "tap OK", "tap To Bin", "type txtAisle 3", "type txtShelf C", "type txtBin 1", "tap Next");
+            Assert.Equal((4, 2), (Qty(session, 1, Hammer), Qty(session, 8, Hammer)));
+            items = session.Run("tap Inventory Menu", "tap Main Menu", "tap Warehouse", "tap Default", "pick SelectedWarehouse North Warehouse", "tap Select", "back",
+                "tap Inventory", "tap Show Location", "type txtAisle 3", "type txtShelf C", "type txtBin 1", "tap Next");
+            Assert.Contains("1. HAMMER01 | 2", items);
         }
 
         [Fact]
@@ -85,10 +93,15 @@ namespace Tests
             Assert.IsType<TransferManualSerialScanView>(session.Page);
             Assert.Contains("Serial's Scanned\n2", session.Run("tap ScanButton", "camera 100001", "tap ScanButton", "camera 100002"));
             Assert.Contains("DRILL18V | 2 | 2", session.Run("tap Ok"));
+            // The camera read of an item's UPC opens its quantity page.
+            session.Run("tap Scan", "camera 012345678929");
+            Assert.IsType<TransferManualQuantityView>(session.Page);
+            Assert.Contains("GLOVESL | 5 | 12", session.Run("type txtQuantity 5", "tap OK"));
 
             session.Run("tap To Bin", "type txtAisle 1", "type txtShelf B", "type txtBin 1", "tap Next");
 
             Assert.Equal((3, 3), (BinOf(session, 100001), BinOf(session, 100002)));
+            Assert.Equal((7, 5), (Qty(session, 2, Gloves), Qty(session, 3, Gloves)));
         }
 
         [Fact]
@@ -98,6 +111,9 @@ namespace Tests
             string bins = session.Run("tap Itm Move", "scan 012345678905");
             Assert.Contains("1-A-1 | 10", bins);
             Assert.Contains("1-B-1 | 4", bins);
+            // Done does nothing until a bin row is picked.
+            Assert.Contains("Done is disabled", session.Run("tap Done"));
+            Assert.IsType<ItemMoveLocationBinItemView>(session.Page);
 
             session.Run("select lvLocationBinItemsList 2", "tap Done");
             Assert.Single(session.Page.Navigation.NavigationStack.OfType<ItemMoveQuantityView>());

@@ -549,7 +549,7 @@ namespace MobileInventory.ViewModels
         private async Task TransferManualToLocationBinNextCommand()
         {
             //VALIDATE TO BIN
-            var ToSelectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, App.IxWarehouse);
+            var ToSelectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, SelectedToWhse.IxLocation);
             if (ToSelectedBin.IxLocationBin > 0)
             {
                 SelectedToLocationBin = ToSelectedBin;
@@ -687,9 +687,9 @@ namespace MobileInventory.ViewModels
                     {
                         _ScannedItem = e.Result.Text;
                         await UPCScannedEvent();
-                        // The scanner page is popped after the UPC handling, which may itself push
-                        // the quantity or serial page.
-                        await _pageService.PopAsync();
+                        // The scanner page, if still on top, is popped after the UPC handling, which
+                        // pops it itself before it may push the quantity or serial page.
+                        if (_pageService.GetCurrentPageName().Equals(nameof(ScanPage))) await _pageService.PopAsync();
                     };
                     break;
             }
@@ -729,7 +729,7 @@ namespace MobileInventory.ViewModels
         private async Task LocationToScannedEvent()
         {
             //VALIDATE TO BIN
-            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, App.IxWarehouse);
+            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationToAisle, LocationToShelf, LocationToBin, SelectedToWhse.IxLocation);
             // A valid destination bin submits the transfer straight away. No separate confirmation
             // step follows.
             if (selectedBin.IxLocationBin > 0)
