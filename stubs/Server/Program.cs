@@ -74,8 +74,9 @@ namespace Server
                 return x;
             }
             // A serial written off by an adjustment (IxDiscardReason) or lost in a count is no longer in its bin.
+            bool inBin(SerialItem s, int ixBin) => s.IxLocationBin == ixBin && s.IxDiscardReason == null && !s.LostInventory;
             List<SerialItem> serialsIn(int ixItem, int ixBin) =>
-                d.SerialItems.Where(s => s.IxItem == ixItem && s.IxLocationBin == ixBin && s.IxDiscardReason == null && !s.LostInventory).Select(Db.Row<SerialItem>).ToList();
+                d.SerialItems.Where(s => s.IxItem == ixItem && inBin(s, ixBin)).Select(Db.Row<SerialItem>).ToList();
             string imageUrl(HttpContext c, string name) => $"{c.Request.Scheme}://{c.Request.Host}/Images/{name}";
             ExtItem ext(HttpContext c, Item i)
             {
@@ -161,7 +162,7 @@ namespace Server
             });
             app.MapGet(I + "/Item/GetByLocationBin/{ixBin:int}", (int ixBin) =>
                 d.LocationBinItems.Where(r => r.IxLocationBin == ixBin).Select(r => r.IxItem)
-                    .Concat(d.SerialItems.Where(s => s.IxLocationBin == ixBin && s.IxDiscardReason == null && !s.LostInventory).Select(s => s.IxItem)).Distinct().Select(ix =>
+                    .Concat(d.SerialItems.Where(s => inBin(s, ixBin)).Select(s => s.IxItem)).Distinct().Select(ix =>
                     {
                         var x = item(ix);
                         x.LocationBinItems = d.LocationBinItems.Where(r => r.IxItem == ix && r.IxLocationBin == ixBin).Select(Db.Row<LocationBinItem>).ToList();
