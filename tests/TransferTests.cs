@@ -66,6 +66,13 @@ namespace Tests
             session.Run("tap Manual Xfer", "pick SelectedToWhse North Warehouse", "tap Next", "type txtAisle 1", "type txtShelf A", "type txtBin 1", "tap Next",
                 "select lvTransferItemList 1", "tap Quantity", "type txtQuantity 2", "tap OK", "tap To Bin", "type txtAisle 3", "type txtShelf C", "type txtBin 1", "tap Next");
             Assert.Equal((4, 2), (Qty(session, 1, Hammer), Qty(session, 8, Hammer)));
+
+            // From North Warehouse: the from-bin is North's 1-A-2 (bin 7); the to-bin is Main's 2-B-1 (bin 5).
+            items = session.Run("tap Manual Xfer", "pick SelectedFromWhse North Warehouse", "tap Next", "type txtAisle 1", "type txtShelf A", "type txtBin 2", "tap Next");
+            Assert.Contains("NAILS500 | 0 | 20", items);
+            Assert.DoesNotContain("GLOVESL", items);
+            session.Run("select lvTransferItemList 1", "tap Quantity", "type txtQuantity 5", "tap OK", "tap To Bin", "type txtAisle 2", "type txtShelf B", "type txtBin 1", "tap Next");
+            Assert.Equal((15, 5), (Qty(session, 7, Nails), Qty(session, 5, Nails)));
             items = session.Run("tap Inventory Menu", "tap Main Menu", "tap Warehouse", "tap Default", "pick SelectedWarehouse North Warehouse", "tap Select", "back",
                 "tap Inventory", "tap Show Location", "type txtAisle 3", "type txtShelf C", "type txtBin 1", "tap Next");
             Assert.Contains("1. HAMMER01 | 2", items);

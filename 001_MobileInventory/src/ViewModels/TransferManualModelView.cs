@@ -525,7 +525,7 @@ namespace MobileInventory.ViewModels
         private async Task TransferManualFromLocationBinNextCommand()
         {
 
-            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationFromAisle, LocationFromShelf, LocationFromBin, App.IxWarehouse);
+            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationFromAisle, LocationFromShelf, LocationFromBin, SelectedFromWhse.IxLocation);
             // An IxLocationBin of 0 or less means no bin matched the entered aisle, shelf and bin.
             // That case gives only the error tone.
             if (selectedBin.IxLocationBin > 0)
@@ -701,7 +701,7 @@ namespace MobileInventory.ViewModels
             // Any previous bin's rows are dropped before the new bin is looked up. On a failed
             // lookup the list stays empty.
             TransferModels.Clear();
-            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationFromAisle, LocationFromShelf, LocationFromBin, App.IxWarehouse);
+            var selectedBin = await LocationBinStore.GetLocationBinBy(LocationFromAisle, LocationFromShelf, LocationFromBin, SelectedFromWhse.IxLocation);
             if (selectedBin.IxLocationBin > 0)
             {
                 // The fields are overwritten with the stored values, so the labels show the bin as
