@@ -1,5 +1,4 @@
 using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
 using MobileInventory.Views;
 using Plugin.SimpleAudioPlayer;
 using Xunit;
@@ -8,8 +7,6 @@ namespace Tests
 {
     public class AdjustmentAndCountTests
     {
-        static Server.Db Data(AppSession session) => session.Server.Services.GetRequiredService<Server.Db>();
-
         static void ToMenu(AppSession session, string button) => session.Run("login admin", "ok", "ok", "tap Warehouse", "tap Default",
             "pick SelectedWarehouse Main Warehouse", "tap Select", "tap Main Menu", "tap Inventory", "tap " + button);
 
@@ -29,7 +26,7 @@ namespace Tests
 
             session.Run("tap Done");
 
-            var d = Data(session);
+            var d = session.Data;
             Assert.IsType<AdjustmentReasonView>(session.Page);
             Assert.Equal(7, d.LocationBinItems.Single(r => r.IxLocationBinItem == 1).BinQty);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 1 && a.IxAdjustmentReason == 2 && a.IxLocationBin == 1 && a.Qty == 3);
@@ -52,7 +49,7 @@ namespace Tests
 
             session.Run("tap Done");
 
-            var d = Data(session);
+            var d = session.Data;
             Assert.Equal(-5, d.LocationBinItems.Single(r => r.IxLocationBin == 1 && r.IxItem == 3).BinQty);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 3 && a.IxAdjustmentReason == 3 && a.Qty == 5);
 
@@ -79,7 +76,7 @@ namespace Tests
 
             session.Run("tap Done");
 
-            var d = Data(session);
+            var d = session.Data;
             Assert.IsType<CycleCountLocationView>(session.Page);
             Assert.Equal(9, d.LocationBinItems.Single(r => r.IxLocationBinItem == 4).BinQty);
             Assert.Contains(d.ItemAdjustments, a => a.IxItem == 3 && a.IxAdjustmentReason == 1 && a.IxLocationBin == 2 && a.Qty == -3);

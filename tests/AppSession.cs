@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
 using MobileInventory;
 using MobileInventory.Platform;
 using Xunit;
@@ -60,6 +61,9 @@ namespace Tests
         }
 
         public Xamarin.Forms.Page Page => Screen.CurrentPage;
+
+        /// <summary>The back end's data.</summary>
+        public global::Server.Db Data => Server.Services.GetRequiredService<global::Server.Db>();
 
         public void Dispose()
         {

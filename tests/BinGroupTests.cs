@@ -3,7 +3,6 @@ using System.Linq;
 using MobileInventory;
 using MobileInventory.Services;
 using MobileInventory.Views;
-using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace Tests
@@ -28,7 +27,7 @@ namespace Tests
         /// <summary>Warehouse 1's groups in the server's data by name: "description: ids of its bins".</summary>
         static Dictionary<string, string> Stored(AppSession session)
         {
-            var data = session.Server.Services.GetRequiredService<Server.Db>();
+            var data = session.Data;
             return data.BinGroupNames.Where(g => g.IxLocation == 1).ToDictionary(g => g.Name ?? "", g => g.Description + ": " + string.Join(" ",
                 data.LocationBinGroupNames.Where(l => l.IxBinGroupName == g.IxBinGroupName).Select(l => l.IxLocationBin).OrderBy(ix => ix)));
         }

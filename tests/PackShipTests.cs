@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using MobileInventory.View;
 using MobileInventory.Views;
-using Microsoft.Extensions.DependencyInjection;
 using Plugin.SimpleAudioPlayer;
 using Xunit;
 using zendelor.entity.core.models;
@@ -23,13 +22,11 @@ namespace Tests
             }
         }
 
-        static Server.Db Data(AppSession session) => session.Server.Services.GetRequiredService<Server.Db>();
+        static List<ShippingLine> Shipped(AppSession session) => session.Data.ShippingLines.Where(s => Lines(session).Any(l => l.IxOrderLine == s.IxOrderLine)).ToList();
 
-        static List<ShippingLine> Shipped(AppSession session) => Data(session).ShippingLines.Where(s => Lines(session).Any(l => l.IxOrderLine == s.IxOrderLine)).ToList();
+        static List<OrderLine> Lines(AppSession session) => session.Data.OrderLines.Where(l => l.IxShippingDoc == 1).ToList();
 
-        static List<OrderLine> Lines(AppSession session) => Data(session).OrderLines.Where(l => l.IxShippingDoc == 1).ToList();
-
-        static List<ShippingDocPackage> Packages(AppSession session) => Data(session).ShippingDocPackages.Where(p => p.IxShippingDoc == 1).ToList();
+        static List<ShippingDocPackage> Packages(AppSession session) => session.Data.ShippingDocPackages.Where(p => p.IxShippingDoc == 1).ToList();
 
         /// <summary>Ships both lines of BOL1001: the hammer by a UPC scan and a count of 2, the drill by its serial.</summary>
         static void ShipBoth(AppSession session)
@@ -87,7 +84,7 @@ namespace Tests
             screen = session.Run("tap Done");
             Assert.IsType<PackShipShippingDocView>(session.Page);
             Assert.DoesNotContain("BOL1001", screen);
-            Assert.Equal(2, Data(session).ShippingDocs.Single(d => d.Bolnumber == "BOL1001").IxShipStatus);
+            Assert.Equal(2, session.Data.ShippingDocs.Single(d => d.Bolnumber == "BOL1001").IxShipStatus);
         }
 
         [Fact]

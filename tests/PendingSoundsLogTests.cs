@@ -1,5 +1,4 @@
 using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
 using MobileInventory;
 using MobileInventory.Services;
 using MobileInventory.Views;
@@ -11,8 +10,6 @@ namespace Tests
     public class PendingSoundsLogTests
     {
         static readonly string[] ToAddItemSerials = { "tap Inventory", "tap Add Item", "type txtAisle 1", "type txtShelf A", "type txtBin 2", "tap Next", "scan 098765432109" };
-
-        static global::Server.Db Data(AppSession session) => session.Server.Services.GetRequiredService<global::Server.Db>();
 
         static AppSession SignedIn()
         {
@@ -46,7 +43,7 @@ namespace Tests
 
             Assert.IsType<PendingItemListView>(session.Page);
             Assert.DoesNotContain("NEWPART02", screen);
-            var data = Data(session);
+            var data = session.Data;
             var item = data.Items.Single(i => i.IxItem == 7);
             Assert.False(item.AdditionalInfoRequired);
             Assert.Equal((7.5, "Steel bracket"), ((double)item.MarketCost, item.Description));
@@ -58,7 +55,7 @@ namespace Tests
         public void AnItemWithoutACategoryOpensNoDetailAndAnExistingPriceIsUpdated()
         {
             using var session = SignedIn();
-            Data(session).Items.Single(i => i.IxItem == 6).MarketCost = 3.5;   // stored with a cost
+            session.Data.Items.Single(i => i.IxItem == 6).MarketCost = 3.5;   // stored with a cost
             session.Run("tap Pending Items");
             session.Run("select lvTransferItemList 3", "tap Details");
             Assert.IsType<PendingItemListView>(session.Page);
@@ -68,9 +65,9 @@ namespace Tests
             Assert.Contains("txtMarketCost = \"3.5\"", detail);
             session.Run("type txtItemPrice 3", "tap Next");
 
-            var prices = Data(session).ItemPrices.Where(p => p.IxItem == 6).ToList();
+            var prices = session.Data.ItemPrices.Where(p => p.IxItem == 6).ToList();
             Assert.Equal(3m, (decimal)Assert.Single(prices).Price);
-            Assert.Equal(3.5, Data(session).Items.Single(i => i.IxItem == 6).MarketCost);
+            Assert.Equal(3.5, session.Data.Items.Single(i => i.IxItem == 6).MarketCost);
         }
 
         [Fact]
@@ -101,7 +98,7 @@ namespace Tests
             App.VNEXTSECURITYSERVICEPATH = "http://127.0.0.1:1";   // the security service is down, the data service is up
             session.Run("login admin");
 
-            var error = Assert.Single(Data(session).Errors);
+            var error = Assert.Single(session.Data.Errors);
             Assert.Equal(("High", "MobileInventory.Services.SecurityStore"), (error.Level, error.Logger));
         }
 
@@ -111,14 +108,14 @@ namespace Tests
             using var session = SignedIn();
             session.Run("scan 12345678901234567890");
 
-            var error = Assert.Single(Data(session).Errors);
+            var error = Assert.Single(session.Data.Errors);
             Assert.StartsWith("UserName:admin", error.Message);
             Assert.Contains("Int64", error.StackTrace);
 
             // Signed out, the login page takes the scan and its error record still reaches the server.
             session.Run("tap Logout", "scan 12345678901234567890");
             Assert.IsType<LoginView>(session.Page);
-            Assert.Equal(2, Data(session).Errors.Count);
+            Assert.Equal(2, session.Data.Errors.Count);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Microsoft.Extensions.DependencyInjection;
 using MobileInventory.Views;
 using Plugin.SimpleAudioPlayer;
 using Xunit;
@@ -25,11 +24,9 @@ namespace Tests
             return session;
         }
 
-        static Server.Db Data(AppSession s) => s.Server.Services.GetRequiredService<Server.Db>();
+        static int? Qty(AppSession s, int bin, int item) => s.Data.LocationBinItems.FirstOrDefault(r => r.IxLocationBin == bin && r.IxItem == item)?.BinQty;
 
-        static int? Qty(AppSession s, int bin, int item) => Data(s).LocationBinItems.FirstOrDefault(r => r.IxLocationBin == bin && r.IxItem == item)?.BinQty;
-
-        static int BinOf(AppSession s, long serial) => Data(s).SerialItems.First(x => x.SerialNumber == serial).IxLocationBin;
+        static int BinOf(AppSession s, long serial) => s.Data.SerialItems.First(x => x.SerialNumber == serial).IxLocationBin;
 
         [Fact]
         public void TheTransferMenuOpensManualTransferAndItemMoveAndGoesBackToInventory()
@@ -143,7 +140,7 @@ namespace Tests
             Assert.Contains("entry txtAisle = \"\"", screen);
             Assert.Contains("error.wav", CrossSimpleAudioPlayer.Played);
             Assert.Equal(12, Qty(session, 2, Gloves));
-            Assert.Single(Data(session).LocationBinItems, r => r.IxItem == Gloves);
+            Assert.Single(session.Data.LocationBinItems, r => r.IxItem == Gloves);
         }
 
         [Fact]
