@@ -389,7 +389,7 @@ namespace MobileInventory.Classes
                             // prefix PT%S - pallet id
                             if ((ciqData.Length >= 5) && (ciqData.Substring(0, 4).Contains("PT%S")))
                             {
-                                ScannedPalletID = ciqData.Substring(5);
+                                ScannedPalletID = ciqData.Substring(4);
                                 if (App.DebuggingEnabled)
                                     await _pageService.WriteTraceAsync("low", nameof(BarcodeScanner) + ".ScannerData", "ScannedPalletID");
                             }
