@@ -42,10 +42,10 @@ namespace MobileInventory.Controls
             mainLayout.GestureRecognizers.Add(panGesture);
             AbsoluteLayout.SetLayoutBounds(mainContent, new Rectangle(0, .5, 1, .5));
             AbsoluteLayout.SetLayoutFlags(mainContent, AbsoluteLayoutFlags.All);
-            // Only the size is proportional here, so Y is in device units; with HANDLEBAR_HEIGHT
-            // 20 this places the panel at -19 until a drag or tap rewrites the bounds.
-            AbsoluteLayout.SetLayoutBounds(ExtendedContent, new Rectangle(0, 1 - HANDLEBAR_HEIGHT, 1, Height));
-            AbsoluteLayout.SetLayoutFlags(ExtendedContent, AbsoluteLayoutFlags.SizeProportional);
+            // Position and size are proportional here, so Y is a fraction like the rest of the code
+            // uses; the panel starts at the bottom until a drag or tap rewrites the bounds.
+            AbsoluteLayout.SetLayoutBounds(ExtendedContent, new Rectangle(0, 1, 1, Height));
+            AbsoluteLayout.SetLayoutFlags(ExtendedContent, AbsoluteLayoutFlags.All);
             AbsoluteLayout.SetLayoutBounds(handlebar, new Rectangle(.5, .5, 100, 25));
             AbsoluteLayout.SetLayoutFlags(handlebar, AbsoluteLayoutFlags.PositionProportional);
             mainLayout.Children.Add(ExtendedContent);
@@ -58,16 +58,18 @@ namespace MobileInventory.Controls
         {
             // Loops until Y, as a fraction of Height, is within 0.001 of the resting line; with
             // Height 600 that line is 580/600, about 0.967.
-            while (Math.Abs(AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y - (Height - HANDLEBAR_HEIGHT) / Height) > .001)
+            double target = (Height - HANDLEBAR_HEIGHT) / Height;
+            while (Math.Abs(AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y - target) > .001)
             {
-                // At or above the reveal line the panel steps down, otherwise it steps up; each
-                // step is ANIMATION_SPEED/Height, so 50/600 is about 0.083 per frame.
-                if (AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y <= RevealAmount / Height)
+                // At or above the resting line the panel steps down, otherwise it steps up; each
+                // step is at most ANIMATION_SPEED/Height, so 50/600 is about 0.083 per frame.
+                double step = Math.Min(toPercentage(ANIMATION_SPEED, Height), Math.Abs(AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y - target));
+                if (AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y <= target)
                 {
                     AbsoluteLayout.SetLayoutBounds(ExtendedContent,
                     new Rectangle(
                         AbsoluteLayout.GetLayoutBounds(ExtendedContent).X,
-                        AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y + toPercentage(ANIMATION_SPEED, Height),
+                        AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y + step,
                         AbsoluteLayout.GetLayoutBounds(ExtendedContent).Width,
                         1));
                 }
@@ -76,7 +78,7 @@ namespace MobileInventory.Controls
                     AbsoluteLayout.SetLayoutBounds(ExtendedContent,
                     new Rectangle(
                         AbsoluteLayout.GetLayoutBounds(ExtendedContent).X,
-                        AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y - toPercentage(ANIMATION_SPEED, Height),
+                        AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y - step,
                         AbsoluteLayout.GetLayoutBounds(ExtendedContent).Width,
                         1));
                 }
