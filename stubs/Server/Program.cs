@@ -295,7 +295,7 @@ namespace Server
             }).ToList());
             app.MapPut(I + "/LocationBinGroupName", (LocationBinGroupName body) => Db.Insert(d.LocationBinGroupNames, body));
             app.MapDelete(I + "/LocationBinGroupName/{id:int}", (int id) => Db.Delete(d.LocationBinGroupNames, id) ? Results.Ok(true) : Results.NotFound());
-            app.MapPost("/Api/LocationBinGroupName", (LocationBinGroupName body) => Db.Update(d.LocationBinGroupNames, body) != null ? Results.Ok(true) : Results.NotFound());
+            app.MapPost(I + "/LocationBinGroupName", (LocationBinGroupName body) => Db.Update(d.LocationBinGroupNames, body) != null ? Results.Ok(true) : Results.NotFound());
 
             // ---- shipping
             app.MapGet(C + "/ShipStatus", () => d.ShipStatuses.Select(Db.Row<ShipStatu>).ToList());

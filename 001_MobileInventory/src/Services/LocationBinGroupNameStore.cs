@@ -118,9 +118,9 @@ namespace MobileInventory.Services
             {
                 var jsonInString = JsonConvert.SerializeObject(item);
                 Client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("JWT", App.AuthHeader);
-                // This route lacks the Inventory segment used by Delete, GetByIxBinGroupName and
+                // This route uses the Inventory segment, as do Delete, GetByIxBinGroupName and
                 // Insert in this class.
-                using (var r = await Client.PostAsync($"{App.VNEXTDATASERVICEPATH}/Api/LocationBinGroupName", new StringContent(jsonInString, Encoding.UTF8, "application/json")))
+                using (var r = await Client.PostAsync($"{App.VNEXTDATASERVICEPATH}/Api/Inventory/LocationBinGroupName", new StringContent(jsonInString, Encoding.UTF8, "application/json")))
                 {
                     if (r.IsSuccessStatusCode)
                     {
