@@ -337,7 +337,7 @@ namespace Server
             });
             app.MapPost(S + "/ShippingLine", (ShippingLine body) => Db.Update(d.ShippingLines, body) != null ? Results.Ok(true) : Results.NotFound());
             app.MapDelete(S + "/ShippingLine/{id:int}", (int id) => Db.Delete(d.ShippingLines, id) ? Results.Ok(true) : Results.NotFound());
-            app.MapGet(S + "/Item/GetBy/{ixShippingDoc:int}", (int ixShippingDoc) => d.ShippingDocPackages.Where(p => p.IxShippingDoc == ixShippingDoc).Select(Db.Row<ShippingDocPackage>).ToList());
+            app.MapGet(S + "/ShippingDocPackage/GetBy/{ixShippingDoc:int}", (int ixShippingDoc) => d.ShippingDocPackages.Where(p => p.IxShippingDoc == ixShippingDoc).Select(Db.Row<ShippingDocPackage>).ToList());
             app.MapPut(S + "/ShippingDocPackage", (ShippingDocPackage body) => Db.Insert(d.ShippingDocPackages, body));
             app.MapPost(S + "/ShippingDocPackage", (ShippingDocPackage body) => Db.Update(d.ShippingDocPackages, body) != null ? Results.Ok(true) : Results.NotFound());
             app.MapDelete(S + "/ShippingDocPackage/{id:int}", (int id) => Db.Delete(d.ShippingDocPackages, id) ? Results.Ok(true) : Results.NotFound());

@@ -30,9 +30,9 @@ namespace MobileInventory.Services
             {
                 Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("JWT", App.AuthHeader);
 
-                // GetBy calls the Sales/Item route, not ShippingDocPackage, and reads its reply as
+                // GetBy calls the ShippingDocPackage route and reads its reply as
                 // packages.
-                using (var response = await Client.GetAsync(string.Format("{0}/Api/Sales/Item/GetBy/{1}", App.VNEXTDATASERVICEPATH, IxShippingDoc)))
+                using (var response = await Client.GetAsync(string.Format("{0}/Api/Sales/ShippingDocPackage/GetBy/{1}", App.VNEXTDATASERVICEPATH, IxShippingDoc)))
                 {
                     if (response.IsSuccessStatusCode)
                     {
