@@ -379,12 +379,12 @@ namespace MobileInventory.ViewModels
                         {
                             // Serial numbers are stored as long. Only all-digit scans are
                             // accepted. Anything else is dropped without a sound on the serial
-                            // page. A digit string longer than a long can hold makes
-                            // Convert.ToInt64 throw.
+                            // page. A digit string longer than a long can hold is dropped the
+                            // same way.
                             Regex rg = new Regex("^[0-9]+$");
-                            if (rg.IsMatch(ScannedUnrecognised))
+                            if (rg.IsMatch(ScannedUnrecognised) && long.TryParse(ScannedUnrecognised, out long scannedSerial))
                             {
-                                await SerialScanEvent(Convert.ToInt64(ScannedUnrecognised));
+                                await SerialScanEvent(scannedSerial);
                             }
                         }
                         else
@@ -414,11 +414,14 @@ namespace MobileInventory.ViewModels
                         if (App.IxLocationBin > 0)
                         {
                             // FirstOrDefault gives null when the id is not among this warehouse's
-                            // bins. The next line then throws inside the main-thread callback.
+                            // bins. The location fields are then left as they are.
                             var _bin = WarehouseBins.Where(wh => wh.IxLocationBin.Equals(App.IxLocationBin)).FirstOrDefault();
-                            LocationAisle = _bin.Aisle;
-                            LocationShelf = _bin.Shelf;
-                            LocationBin = _bin.Bin;
+                            if (_bin != null)
+                            {
+                                LocationAisle = _bin.Aisle;
+                                LocationShelf = _bin.Shelf;
+                                LocationBin = _bin.Bin;
+                            }
                         }
                     });
                 }
@@ -700,7 +703,7 @@ namespace MobileInventory.ViewModels
                 App.PlayAlpha(new List<string>() { "error" });
                 await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName(), ex.Message);
             }
-            IsLoading = true;
+            IsLoading = false;
         }
         /// <summary>
         /// Skipping the UPC goes to photos with SelectedItemUPC still null. SaveItem then uses
@@ -894,10 +897,18 @@ namespace MobileInventory.ViewModels
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                    try
+                    {
                         IsLoading = true;
                         // SaveItem must run first, so a new item has an IxItem before the bin
                         // stock and adjustment rows refer to it.
                         await SaveItem();
+                        if (SelectedItem.IxItem <= 0)
+                        {
+                            IsLoading = false;
+                            App.PlayAlpha(new List<string>() { "error" });
+                            return;
+                        }
                         var LocationBinItemData = await LocationBinItemStore.GetBy(SelectedLocationBin.IxLocationBin, SelectedItem.IxItem);
 
                         // An existing bin row (IxItem greater than 0) has the quantity added, e.g.
@@ -939,6 +950,13 @@ namespace MobileInventory.ViewModels
                         // After saving, the user returns to the location page to book the next
                         // item.
                         await _pageService.PopToPageType(new AddItemLocationView());
+                    }
+                    catch (Exception ex)
+                    {
+                        IsLoading = false;
+                        App.PlayAlpha(new List<string>() { "error" });
+                        await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName(), ex.Message);
+                    }
                     });
                 }
                 else
@@ -963,9 +981,17 @@ namespace MobileInventory.ViewModels
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    try
+                    {
                     if (SerialItems.Count > 0)
                     {
                         await SaveItem();
+                        if (SelectedItem.IxItem <= 0)
+                        {
+                            IsLoading = false;
+                            App.PlayAlpha(new List<string>() { "error" });
+                            return;
+                        }
 
                         foreach (var si in SerialItems)
                         {
@@ -1004,6 +1030,13 @@ namespace MobileInventory.ViewModels
                     else
                     {
                         App.PlayAlpha(new List<string>() { "error" });
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        IsLoading = false;
+                        App.PlayAlpha(new List<string>() { "error" });
+                        await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName(), ex.Message);
                     }
                 });
 
