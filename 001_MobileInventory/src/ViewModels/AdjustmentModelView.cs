@@ -559,11 +559,12 @@ namespace MobileInventory.ViewModels
 
         /// <summary>
         /// Writes one ItemAdjustment per listed row, then resets the screen state and pops two
-        /// pages. If any step throws, the rest of the rows, the reset and the pop are skipped, and
-        /// the error is only logged.
+        /// pages. If any step throws, the rest of the rows, the reset and the pop are skipped, rows
+        /// already written are removed from the list, and the error is logged.
         /// </summary>
         async Task AdjustInventoryDoneButtonCommand()
         {
+            var processed = new List<ExtLocationBinItem>();
             try
             {
                 foreach (var li in LocationBinItems)
@@ -589,6 +590,7 @@ namespace MobileInventory.ViewModels
                             // The adjustment reason id is stored as the serial's discard reason.
                             serialRecord.IxDiscardReason = SelectedAdjustmentReason.IxAdjustmentReason;
                             var AdjustmentResult = await ItemAdjustmentStore.Insert(itemAdjustment);
+                            processed.Add(li);
                             // The serial or bin record is updated only after the adjustment row is
                             // inserted with a positive id, so stock never changes without a
                             // recorded adjustment.
@@ -628,6 +630,7 @@ namespace MobileInventory.ViewModels
                                locationBinItem.BinQty = locationBinItem.BinQty - li.AdjustmentQty;
                            }
                            var AdjustmentResult = await ItemAdjustmentStore.Insert(itemAdjustment);
+                           processed.Add(li);
                            if (AdjustmentResult.IxItemAdjustment > 0)
                            {
                                LocationBinItem UpdateResult = await LocationBinItemStore.Update(locationBinItem);
@@ -651,6 +654,8 @@ namespace MobileInventory.ViewModels
             }
             catch (Exception ex)
             {
+                foreach (var done in processed)
+                    LocationBinItems.Remove(done);
                 await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName("AdjustInventoryDoneButtonCommand"), ex.Message);
             }
         }
