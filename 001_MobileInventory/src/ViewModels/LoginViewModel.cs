@@ -37,16 +37,18 @@ namespace MobileInventory.ViewModels
         public async Task ProcessLogin(string Token)
         {
             IKeychainStore KeyChainStore = DependencyService.Get<IKeychainStore>();
-            // Claims are fetched outside the try block, so a failure here is not logged by the
-            // catch below.
-            List<RoleRuleSclaim> cl = await SecurityStore.GetUserClaims(App.APPGUID);
-            List<RoleRuleSclaim> claims = cl;
             try
             {
-                // The work runs in a main-thread callback, so exceptions thrown inside it do not
-                // reach the catch below.
+                // Claims are fetched inside the try block, so a failure here is logged by the
+                // catch below.
+                List<RoleRuleSclaim> cl = await SecurityStore.GetUserClaims(App.APPGUID);
+                List<RoleRuleSclaim> claims = cl;
+                // The work runs in a main-thread callback, so exceptions thrown inside it are
+                // caught and logged within the callback.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    try
+                    {
                     if (App.User != null)
                     {
                         App.VerboseLogging = false;
@@ -54,12 +56,12 @@ namespace MobileInventory.ViewModels
                         // with an error sound.
                         if (claims.Count > 0)
                         {
-                            // data is a field and Dictionary.Add throws on a repeated key, so a
-                            // second login on the same instance would fail here.
-                            this.data.Add("UserName", App.User.UserName);
-                            this.data.Add("AuthToken", Token);
-                            this.data.Add("IxUser", App.User.IxUser.ToString());
-                            this.data.Add("IxLocation", App.USERLOCATION);
+                            // data is a field, so the keys are set by index and a second login on
+                            // the same instance overwrites them.
+                            this.data["UserName"] = App.User.UserName;
+                            this.data["AuthToken"] = Token;
+                            this.data["IxUser"] = App.User.IxUser.ToString();
+                            this.data["IxLocation"] = App.USERLOCATION;
                             KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME, this.data);
                             Dictionary<string, string> vd = new Dictionary<string, string>();
 
@@ -93,6 +95,11 @@ namespace MobileInventory.ViewModels
                     {
                         LoginViewModel LoginModelView = new LoginViewModel(new PageService());
                         Xamarin.Forms.Application.Current.MainPage = new LoginView(LoginModelView);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        await ActivityLogger.WriteErrorAsync("High", this.Logger, BaseViewModel.GetActualAsyncMethodName("ProcessLogin"), ex.Message);
                     }
                 });
             }
