@@ -15,6 +15,7 @@ namespace MobileInventory.ViewModels
     public class TransferMenuModelView : BaseViewModel
     {
         private readonly IPageService _pageService;
+        private static TransferMenuModelView _statusSubscriber;
         public string PageTitle
         {
             get
@@ -56,7 +57,12 @@ namespace MobileInventory.ViewModels
         {
             _pageService = pageService;
             // Subscribing to a static event keeps this view model reachable for as long as the
-            // event holds the handler, and the constructor never unsubscribes.
+            // event holds the handler, so the previously created view model is detached first.
+            if (_statusSubscriber != null)
+            {
+                MobileInventory.Classes.StatusChecker.UserStatusUpdated -= _statusSubscriber.StatusChecker_UserStatusUpdated;
+            }
+            _statusSubscriber = this;
             MobileInventory.Classes.StatusChecker.UserStatusUpdated += StatusChecker_UserStatusUpdated;
             // Buttons pass themselves as the command parameter, so each menu choice is matched on
             // the button's Text.
