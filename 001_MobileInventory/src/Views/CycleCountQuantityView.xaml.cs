@@ -31,12 +31,13 @@ namespace MobileInventory.Views
 
         void OnCountDoneButtonCommand(object sender, EventArgs e)
         {
-            // Blank input is sent as zero; Convert.ToInt32 turns null into zero too, but
-            // non-numeric, decimal or out-of-range text throws here.
+            // Blank or null input is sent as zero; non-numeric, decimal or out-of-range
+            // text is ignored and nothing is sent.
             int cycleCount = 0;
-            if(txtQuantity.Text != "")
+            if(!string.IsNullOrEmpty(txtQuantity.Text))
             {
-                cycleCount = Convert.ToInt32(txtQuantity.Text);                
+                if (!int.TryParse(txtQuantity.Text, out cycleCount))
+                    return;
             }
             ViewModel.OnCountDoneButtonCommand.Execute(cycleCount);
         }
