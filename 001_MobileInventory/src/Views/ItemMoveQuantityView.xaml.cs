@@ -29,11 +29,14 @@ namespace MobileInventory.Views
         {
             int nQuantity = 0;
 
-            // Blank text is sent as zero. Non-numeric text or a value outside the int range makes
-            // Convert.ToInt32 throw.
-            if (txtQuantity.Text != "")
+            // Blank text is sent as zero. Non-numeric text or a value outside the int range is
+            // rejected and nothing is sent.
+            if (!string.IsNullOrEmpty(txtQuantity.Text))
             {
-                nQuantity = Convert.ToInt32(txtQuantity.Text);
+                if (!int.TryParse(txtQuantity.Text, out nQuantity))
+                {
+                    return;
+                }
             }
 
 
