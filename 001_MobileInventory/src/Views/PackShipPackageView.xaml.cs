@@ -37,16 +37,18 @@ namespace MobileInventory.Views
             {
                 // Pressing Completed on Weight submits just like OK, and does nothing until all
                 // four fields hold text.
-                if (!String.IsNullOrEmpty(txtLength.Text) && !String.IsNullOrEmpty(txtWidth.Text) && !String.IsNullOrEmpty(txtHeight.Text) && !String.IsNullOrEmpty(txtWeight.Text))
+                if (!String.IsNullOrEmpty(txtLength.Text) && !String.IsNullOrEmpty(txtWidth.Text) && !String.IsNullOrEmpty(txtHeight.Text) && !String.IsNullOrEmpty(txtWeight.Text)
+                    && int.TryParse(txtLength.Text, out var length) && int.TryParse(txtWidth.Text, out var width)
+                    && int.TryParse(txtHeight.Text, out var height) && int.TryParse(txtWeight.Text, out var weight))
                 {
-                    // Convert.ToInt32 throws FormatException on text that is not a whole number,
-                    // such as "12.5", and OverflowException beyond Int32 range.
+                    // int.TryParse rejects text that is not a whole number, such as "12.5", or
+                    // beyond Int32 range, and then nothing is submitted.
                     var dimension = new Dimension
                     {
-                        Length = Convert.ToInt32(txtLength.Text),
-                        Width = Convert.ToInt32(txtWidth.Text),
-                        Height = Convert.ToInt32(txtHeight.Text),
-                        Weight = Convert.ToInt32(txtWeight.Text)
+                        Length = length,
+                        Width = width,
+                        Height = height,
+                        Weight = weight
                     };
                     ViewModel.OnShipPackageDoneButtonCommand.Execute(dimension);
                 }
@@ -82,14 +84,16 @@ namespace MobileInventory.Views
 
         void OnSelectPackageDimensionsButtonCommand (object sender, System.EventArgs e)
         {
-            if (!String.IsNullOrEmpty(txtLength.Text) && !String.IsNullOrEmpty(txtWidth.Text) && !String.IsNullOrEmpty(txtHeight.Text) && !String.IsNullOrEmpty(txtWeight.Text))
+            if (!String.IsNullOrEmpty(txtLength.Text) && !String.IsNullOrEmpty(txtWidth.Text) && !String.IsNullOrEmpty(txtHeight.Text) && !String.IsNullOrEmpty(txtWeight.Text)
+                && int.TryParse(txtLength.Text, out var length) && int.TryParse(txtWidth.Text, out var width)
+                && int.TryParse(txtHeight.Text, out var height) && int.TryParse(txtWeight.Text, out var weight))
             {
                 var dimension = new Dimension
                 {
-                    Length = Convert.ToInt32(txtLength.Text),
-                    Width = Convert.ToInt32(txtWidth.Text),
-                    Height = Convert.ToInt32(txtHeight.Text),
-                    Weight = Convert.ToInt32(txtWeight.Text)
+                    Length = length,
+                    Width = width,
+                    Height = height,
+                    Weight = weight
                 };
                 ViewModel.OnShipPackageDoneButtonCommand.Execute(dimension);
             }
