@@ -31,10 +31,11 @@ namespace MobileInventory.Views
             txtQuantity.Completed += (s, e) => {
                 var entry = (Entry)s;
                 var quantity = 0;
-                // Only "" maps to 0. Null or non-numeric text makes Convert.ToInt32 throw.
-                if (txtQuantity.Text != "")
+                // Null or "" maps to 0. Non-numeric text sends nothing.
+                if (!string.IsNullOrEmpty(txtQuantity.Text))
                 {
-                    quantity = Convert.ToInt32(txtQuantity.Text);
+                    if (!int.TryParse(txtQuantity.Text, out quantity))
+                        return;
                 }
                 ViewModel.OnAddToTransferQuantityItemButtonCommand.Execute(quantity);
             };
@@ -55,9 +56,10 @@ namespace MobileInventory.Views
         void OnAddToTransferQuantityItemButtonCommand(object sender, System.EventArgs e)
         {
             var quantity = 0;
-            if (txtQuantity.Text != "")
+            if (!string.IsNullOrEmpty(txtQuantity.Text))
             {
-                quantity = Convert.ToInt32(txtQuantity.Text);
+                if (!int.TryParse(txtQuantity.Text, out quantity))
+                    return;
             }
             ViewModel.OnAddToTransferQuantityItemButtonCommand.Execute(quantity);
         }
