@@ -28,11 +28,12 @@ namespace MobileInventory.Views
         private void OnCountDoneButtonCommand(object sender, EventArgs e)
         {
             int _Quanitity = 0;
-            // An empty entry sends 0 to the view model. Text that Convert.ToInt32 cannot parse
-            // throws here.
-            if(txtQuantity.Text != "")
+            // An empty entry sends 0 to the view model. Text that is not a whole number sends
+            // nothing.
+            if(!string.IsNullOrEmpty(txtQuantity.Text))
             {
-                _Quanitity = Convert.ToInt32(txtQuantity.Text);
+                if (!int.TryParse(txtQuantity.Text, out _Quanitity))
+                    return;
             }
             ViewModel.OnCountDoneButtonCommand.Execute(_Quanitity);
         }
