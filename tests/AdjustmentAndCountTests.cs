@@ -69,7 +69,9 @@ namespace Tests
             Assert.Contains("2. DRILL18V | 0", screen);
 
             CrossSimpleAudioPlayer.Played.Clear();
-            screen = session.Run("scan 012345678929", "type txtQuantity 9", "tap OK", "scan 100001", "scan 100001");
+            Assert.DoesNotContain("app error", session.Run("scan 012345678929", "type txtQuantity 9.5", "tap OK"));   // not a whole number: nothing is sent
+            Assert.IsType<CycleCountQuantityView>(session.Page);
+            screen = session.Run("type txtQuantity 9", "tap OK", "scan 100001", "scan 100001");
             Assert.Contains("1. GLOVESL | 9", screen);
             Assert.Contains("2. DRILL18V | 1", screen);   // the second read of a serial is not counted
             Assert.Equal(new[] { "error.wav" }, CrossSimpleAudioPlayer.Played);

@@ -67,13 +67,17 @@ namespace Tests
 
             session.Run("scan 012345678905");
             Assert.IsType<PackShipQuantityView>(session.Page);
+            Assert.DoesNotContain("app error", session.Run("type txtQuantity 2.5", "tap OK"));   // not a whole number: nothing is sent
+            Assert.IsType<PackShipQuantityView>(session.Page);
             session.Run("type txtQuantity 2", "tap OK");
             screen = session.Run("scan 100001");
             Assert.Contains("1. HAMMER01 | 2 | 2", screen);
             Assert.Contains("2. DRILL18V | 1 | 1", screen);
             Assert.Equal(new[] { (1, 2, (int?)null), (2, 1, (int?)1) }, Shipped(session).Select(s => (s.IxOrderLine, s.Quantity.Value, s.IxSerialItem)));
 
-            Package(session);
+            Assert.DoesNotContain("app error", session.Run("tap Ship Package", "type txtLength 10", "type txtWidth 20", "type txtHeight 30", "type txtWeight 4.5", "tap OK"));   // not a whole number: nothing is sent
+            Assert.IsType<PackShipPackageView>(session.Page);
+            session.Run("type txtWeight 4", "tap OK");
             Assert.IsType<PackShipTrackingView>(session.Page);
             screen = session.Run("scan 1Z999TRACK");
             Assert.IsType<PackShipOrderLineView>(session.Page);

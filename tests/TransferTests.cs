@@ -48,7 +48,9 @@ namespace Tests
             using var session = OnTransferMenu();
             string items = session.Run("tap Manual Xfer", "tap Next", "type txtAisle 1", "type txtShelf A", "type txtBin 1", "tap Next");
             Assert.Contains("HAMMER01 | 0 | 10", items);
-            session.Run("select lvTransferItemList 1", "tap Quantity", "type txtQuantity 4", "tap OK");
+            Assert.DoesNotContain("app error", session.Run("select lvTransferItemList 1", "tap Quantity", "type txtQuantity 4.5", "tap OK"));   // not a whole number: nothing is sent
+            Assert.IsType<TransferManualQuantityView>(session.Page);
+            session.Run("type txtQuantity 4", "tap OK");
             items = session.Run("scan 012345678912", "type txtQuantity 50", "tap OK");
             Assert.Contains("HAMMER01 | 4 | 10", items);
             Assert.Contains("NAILS500 | 50 | 50", items);
@@ -121,6 +123,8 @@ namespace Tests
 
             session.Run("select lvLocationBinItemsList 2", "tap Done");
             Assert.Single(session.Page.Navigation.NavigationStack.OfType<ItemMoveQuantityView>());
+            Assert.DoesNotContain("app error", session.Run("type txtQuantity 3.5", "tap OK"));   // not a whole number: nothing is sent
+            Assert.IsType<ItemMoveQuantityView>(session.Page);
             session.Run("type txtQuantity 3", "tap OK", "type txtAisle 1", "type txtShelf A", "type txtBin 2", "tap Done");
 
             Assert.IsType<ItemMoveUpcView>(session.Page);
