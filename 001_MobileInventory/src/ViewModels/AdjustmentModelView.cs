@@ -258,15 +258,15 @@ namespace MobileInventory.ViewModels
 
             NotSelectedState();
 
-            ZebraPropertyChanged += AddItemModelView_ZebraPropertyChanged;
-            PropertyChanged += AddItemModelView_PropertyChanged;
+            ZebraPropertyChanged += AdjustmentModelView_ZebraPropertyChanged;
+            PropertyChanged += AdjustmentModelView_PropertyChanged;
         }
 
         /// <summary>
         /// Handles hardware scans. Only ScannedItem depends on the current page. Serial, bin and
         /// unrecognised scans are handled whatever page is showing.
         /// </summary>
-        async void AddItemModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
+        async void AdjustmentModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             var PageName = _pageService.GetCurrentPageName();
             var sender_type = e.GetType().Name; /* Check if its ZebraScanEventArgs props*/
@@ -297,7 +297,7 @@ namespace MobileInventory.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    await _pageService.WriteErrorAsync("High", Logger, GetActualAsyncMethodName("AddItemModelView_ZebraPropertyChanged"), ex.Message);
+                    await _pageService.WriteErrorAsync("High", Logger, GetActualAsyncMethodName("AdjustmentModelView_ZebraPropertyChanged"), ex.Message);
                 }
 
             }
@@ -323,7 +323,7 @@ namespace MobileInventory.ViewModels
             }
         }
         
-        void AddItemModelView_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        void AdjustmentModelView_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             var PageName = _pageService.GetCurrentPageName();
             var sender_type = e.GetType().Name; /* Check if its View Model sender */

@@ -177,7 +177,7 @@ namespace MobileInventory.ViewModels
             OnSaveDetailClick = new Command(async () => await SaveDetailClick());
             // Hardware scans come through this event; camera scans are handled separately in
             // ShowScanCommand.
-            ZebraPropertyChanged += TransferManualModelView_ZebraPropertyChanged;
+            ZebraPropertyChanged += BinGroupNameModelView_ZebraPropertyChanged;
             // Blocks the constructor until the warehouse's groups are loaded, so BinGroupNames is
             // filled before the first page binds to it.
             Task.Run(async () => await LoadBinGroupNames()).Wait();
@@ -189,7 +189,7 @@ namespace MobileInventory.ViewModels
         /// <summary>
         /// A ZebraScanEventArgs is the only event type acted on; anything else is ignored.
         /// </summary>
-        private void TransferManualModelView_ZebraPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        private void BinGroupNameModelView_ZebraPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             if (e.GetType().Name.Equals("ZebraScanEventArgs"))
             {

@@ -186,9 +186,9 @@ namespace MobileInventory.ViewModels
             OnDoneButtonCommand
                 = new Command(async () => await DoneButtonCommand());
 
-            ZebraPropertyChanged += AddItemModelView_ZebraPropertyChanged;
+            ZebraPropertyChanged += CycleCountModelView_ZebraPropertyChanged;
             LocationBinItems = new ObservableCollection<ExtItem>();
-            PropertyChanged += AddItemModelView_PropertyChanged;
+            PropertyChanged += CycleCountModelView_PropertyChanged;
             // Blocks the constructor until the bins are loaded, so WarehouseBins is filled before
             // the first view binds. Setting it raises PropertyChanged, but the handler below is
             // not yet attached at that point.
@@ -196,7 +196,7 @@ namespace MobileInventory.ViewModels
             NotSelectedState();
         }
         #region "Event Listener Actions"
-        private void AddItemModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void CycleCountModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             string _currentPage = _pageService.GetCurrentPageName();
             // Only hardware scan events are handled here, and each is allowed only on its own
@@ -252,7 +252,7 @@ namespace MobileInventory.ViewModels
                 
             }
         }
-        private async void AddItemModelView_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private async void CycleCountModelView_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             string _CurrentPage = _pageService.GetCurrentPageName();
             // Ordinary property changes only. Scan events go to the handler above.

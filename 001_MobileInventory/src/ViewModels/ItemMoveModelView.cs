@@ -140,9 +140,9 @@ namespace MobileInventory.ViewModels
             OnItemMoveToLocationDoneClick = new Command(async () => await ItemMoveToLocationDoneClick());
             // Hardware scanner events are sent here. Scans from the camera page are wired
             // separately in ShowScanCommand.
-            this.ZebraPropertyChanged += TransferManualModelView_ZebraPropertyChanged;
+            this.ZebraPropertyChanged += ItemMoveModelView_ZebraPropertyChanged;
         }
-        private void TransferManualModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ItemMoveModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             string _currentPage;
             // Only events whose runtime type is named ZebraScanEventArgs are handled. Other

@@ -60,10 +60,10 @@ namespace MobileInventory.ViewModels
             OnShowImageCommand = new Command(async () => await ShowImageCommand());
             // Hardware scans arrive through this event; camera scans are handled by the handlers
             // attached in ShowScanCommand.
-            ZebraPropertyChanged += TransferManualModelView_ZebraPropertyChanged; 
+            ZebraPropertyChanged += ShowItemModelView_ZebraPropertyChanged; 
         }
 
-        private void TransferManualModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ShowItemModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // Only scan events are handled here, told apart from ordinary property changes by the
             // runtime type name of the event args.

@@ -113,14 +113,14 @@ namespace MobileInventory.ViewModels
             OnCancelButtonCommand = new Command<int>(async (int pages) => await CancelButtonCommand(pages));
             OnSelectLocationBinItemCommand = new Command<Item>((Item vm) => SelectLocationBinItem(vm));
             OnRefreshLocatonBinItemsCommand = new Command( async () => await RefreshLocatonBinItemsCommand());
-            PropertyChanged += AddItemModelView_PropertyChanged;
-            ZebraPropertyChanged += AddItemModelView_ZebraPropertyChanged;
+            PropertyChanged += ShowLocationModelView_PropertyChanged;
+            ZebraPropertyChanged += ShowLocationModelView_ZebraPropertyChanged;
             // Blocks the constructor until the warehouse bins are loaded, so WarehouseBins is
             // filled before the view binds to it.
             Task.Run(async () => await LoadWarehouseBins()).Wait();
         }
 
-        private void AddItemModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ShowLocationModelView_ZebraPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             var _currentPage = _pageService.GetCurrentPageName();
 
@@ -158,7 +158,7 @@ namespace MobileInventory.ViewModels
         /// Reacts to the bins list being assigned: it clears the loading flag and, when the app has
         /// a current bin, fills the location fields from that bin.
         /// </summary>
-        private void AddItemModelView_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ShowLocationModelView_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             var _currentPage = _pageService.GetCurrentPageName();
             if (!e.GetType().Name.Equals("ZebraScanEventArgs"))
