@@ -17,11 +17,11 @@ namespace MobileInventory.ModelView
 
         private readonly IPageService _pageService;
 
-        private Boolean _IsAssembliesVisible;
-        private Boolean _IsInventoryVisible;
-        private Boolean _IsShippingVisible;
-        private Boolean _IsReceivingVisible;
-        private Boolean _IsPreferencesVisible;
+        private Boolean _IsAssembliesEnabled;
+        private Boolean _IsInventoryEnabled;
+        private Boolean _IsShippingEnabled;
+        private Boolean _IsReceivingEnabled;
+        private Boolean _IsPreferencesEnabled;
 
         private Boolean _MenuInventoryButton;
         private Boolean _MenuReceivingButton;
@@ -69,50 +69,50 @@ namespace MobileInventory.ModelView
 
         public bool IsAssembliesEnabled
         {
-            get { return _IsAssembliesVisible; }
+            get { return _IsAssembliesEnabled; }
             set
             {
-                _IsAssembliesVisible = value;
+                _IsAssembliesEnabled = value;
                 OnPropertyChanged("IsAssembliesEnabled");
             }
         }
 
         public bool IsInventoryEnabled
         {
-            get { return _IsInventoryVisible; }
+            get { return _IsInventoryEnabled; }
             set
             {
-                _IsInventoryVisible = value;
+                _IsInventoryEnabled = value;
                 OnPropertyChanged("IsInventoryEnabled");
             }
         }
 
         public bool IsShippingEnabled
         {
-            get { return _IsShippingVisible; }
+            get { return _IsShippingEnabled; }
             set
             {
-                _IsShippingVisible = value;
+                _IsShippingEnabled = value;
                 OnPropertyChanged("IsShippingEnabled");
             }
         }
 
         public bool IsReceivingEnabled
         {
-            get { return _IsReceivingVisible; }
+            get { return _IsReceivingEnabled; }
             set
             {
-                _IsReceivingVisible = value;
+                _IsReceivingEnabled = value;
                 OnPropertyChanged("IsReceivingEnabled");
             }
         }
 
         public bool IsPreferencesEnabled
         {
-            get { return _IsPreferencesVisible; }
+            get { return _IsPreferencesEnabled; }
             set
             {
-                _IsPreferencesVisible = value;
+                _IsPreferencesEnabled = value;
                 OnPropertyChanged("IsPreferencesEnabled");
             }
         }

@@ -26,7 +26,7 @@ namespace MobileInventory.Services
         /// </summary>
         public async Task<Item> GetItem(string ItemNumber)
         {
-            var list = new Item();
+            var item = new Item();
             try
             {
                 Client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("JWT", App.AuthHeader);
@@ -37,7 +37,7 @@ namespace MobileInventory.Services
                         var substr = await r.Content.ReadAsStringAsync();
                         if (!string.IsNullOrEmpty(substr))
                         {
-                            list = JsonConvert.DeserializeObject<Item>(substr);
+                            item = JsonConvert.DeserializeObject<Item>(substr);
                         }
                     }
                 }
@@ -48,7 +48,7 @@ namespace MobileInventory.Services
                 // created at the start.
                 await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName(), ex.Message);
             }
-            return list;
+            return item;
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace MobileInventory.Services
         /// </summary>
         public async Task<Item> GetItemBy(int IxItem)
         {
-            var list = new Item();
+            var item = new Item();
             try
             {
                 Client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("JWT", App.AuthHeader);
@@ -69,7 +69,7 @@ namespace MobileInventory.Services
                         var substr = await r.Content.ReadAsStringAsync();
                         if (!string.IsNullOrEmpty(substr))
                         {
-                            list = JsonConvert.DeserializeObject<Item>(substr);
+                            item = JsonConvert.DeserializeObject<Item>(substr);
                         }
                     }
                 }
@@ -78,7 +78,7 @@ namespace MobileInventory.Services
             {
                 await ActivityLogger.WriteErrorAsync("High", Logger, GetActualAsyncMethodName(), ex.Message);
             }
-            return list;
+            return item;
         }
 
         /// <summary>

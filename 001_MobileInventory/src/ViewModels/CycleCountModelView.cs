@@ -300,8 +300,8 @@ namespace MobileInventory.ViewModels
                                 await _pageService.PopAsync();
                                 // Location barcodes are expected as "aisle-shelf-bin". Fewer than
                                 // three parts throw an index error inside the handler.
-                                string[] _datax = e.Result.Text.Split(new[] { "-" }, StringSplitOptions.None);
-                                LocationBin _locationBin = new LocationBin { Aisle=_datax[0], Shelf=_datax[1], Bin=_datax[2] };
+                                string[] parts = e.Result.Text.Split(new[] { "-" }, StringSplitOptions.None);
+                                LocationBin _locationBin = new LocationBin { Aisle=parts[0], Shelf=parts[1], Bin=parts[2] };
                                 LocationAisle = _locationBin.Aisle;
                                 LocationBin = _locationBin.Bin;
                                 LocationShelf = _locationBin.Shelf;

@@ -221,7 +221,7 @@ namespace MobileInventory.ViewModels
             // belong to that one scan session only.
             ScanViewModel ScanViewModel = new ScanViewModel(_pageService);
 
-            var saveTicketPage = new ScanPage(ScanViewModel);
+            var scanPage = new ScanPage(ScanViewModel);
             // Each target page subscribes only to the scan kinds valid at that step. The wrong
             // kind plays an error sound instead of moving the flow forward.
             switch (sender)
@@ -268,10 +268,10 @@ namespace MobileInventory.ViewModels
                         {
                             // A location barcode must read as "aisle-shelf-bin" with at least two
                             // dashes. Fewer parts would throw on the missing index.
-                            var Cmd = e.Result.Text.Split('-');
-                            this.LocationToAisle = Cmd[0];
-                            this.LocationToShelf = Cmd[1];
-                            this.LocationToBin = Cmd[2];
+                            var parts = e.Result.Text.Split('-');
+                            this.LocationToAisle = parts[0];
+                            this.LocationToShelf = parts[1];
+                            this.LocationToBin = parts[2];
                             await LocationToSetEvent();
                             await ItemMoveToLocationDoneClick();
                         };
@@ -295,7 +295,7 @@ namespace MobileInventory.ViewModels
                     break;
             }
 
-            await _pageService.PushAsync(saveTicketPage);
+            await _pageService.PushAsync(scanPage);
 
         }
         private async Task SelectLocationBinItemCommand(ExtLocationBinItem vm)

@@ -63,12 +63,12 @@ namespace MobileInventory.ViewModels
                             this.data["IxUser"] = App.User.IxUser.ToString();
                             this.data["IxLocation"] = App.USERLOCATION;
                             KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME, this.data);
-                            Dictionary<string, string> vd = new Dictionary<string, string>();
+                            Dictionary<string, string> loggingValues = new Dictionary<string, string>();
 
-                            vd.Add("verbose", "false");
-                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME + "_Logging", vd);
+                            loggingValues.Add("verbose", "false");
+                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME + "_Logging", loggingValues);
 
-                            Dictionary<string, string> d4 = new Dictionary<string, string>();
+                            Dictionary<string, string> claimValues = new Dictionary<string, string>();
                             // Old claims are wiped before saving, so permissions removed since the
                             // last login do not remain on the device.
                             KeyChainStore.ClearCredentials(App.APPNAME + "_Claims");
@@ -76,12 +76,12 @@ namespace MobileInventory.ViewModels
                             {
                                 // Claims are keyed by field label. Two claims with the same label
                                 // throw on Add.
-                                d4.Add(r.IxSclaimNavigation.FieldLabel, r.IxRuleNavigation.Value.ToString());
+                                claimValues.Add(r.IxSclaimNavigation.FieldLabel, r.IxRuleNavigation.Value.ToString());
                             }
-                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME + "_Claims", d4);
+                            KeyChainStore.SaveCredentials(App.User.UserName, App.APPNAME + "_Claims", claimValues);
                             // The menu reads App.APPCLAIMS when it is constructed, so it is
                             // assigned before the main menu page is created.
-                            App.APPCLAIMS = d4;
+                            App.APPCLAIMS = claimValues;
                             Xamarin.Forms.Application.Current.MainPage = new NavigationPage(new MainMenuView());
                         }
                         else

@@ -9,8 +9,6 @@ using zendelor.entity.core.models;
 
 namespace MobileInventory.Views
 {
-    using Mvc = MobileInventory.Classes;
-
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ShowLocationLocationView : ContentPage
     {
@@ -46,10 +44,10 @@ namespace MobileInventory.Views
 
             // Keyboards set here override the Keyboard attributes in the XAML, since this runs
             // after InitializeComponent; the configured formats decide the keyboard.
-            txtAisle.Keyboard = (App.LocationAisleFormat.Equals(Mvc.Enums.locationFieldType.Numeric)) ? Keyboard.Numeric : Keyboard.Text;
-            txtShelf.Keyboard = (App.LocationShelfFormat.Equals(Mvc.Enums.locationFieldType.Numeric)) ? Keyboard.Numeric : Keyboard.Text;
+            txtAisle.Keyboard = (App.LocationAisleFormat.Equals(Enums.locationFieldType.Numeric)) ? Keyboard.Numeric : Keyboard.Text;
+            txtShelf.Keyboard = (App.LocationShelfFormat.Equals(Enums.locationFieldType.Numeric)) ? Keyboard.Numeric : Keyboard.Text;
             txtShelf.TextChanged += OnAlphaTextChangedCommand;
-            txtBin.Keyboard = (App.LocationBinFormat.Equals(Mvc.Enums.locationFieldType.Numeric)) ? Keyboard.Numeric : Keyboard.Text;
+            txtBin.Keyboard = (App.LocationBinFormat.Equals(Enums.locationFieldType.Numeric)) ? Keyboard.Numeric : Keyboard.Text;
             txtBin.TextChanged += TxtBin_TextChanged;
 
             this.txtBin.Completed += (s, e) =>
