@@ -103,7 +103,7 @@ namespace MobileInventory.Controls
                     AbsoluteLayout.SetLayoutBounds(ExtendedContent,
                         new Rectangle(
                             AbsoluteLayout.GetLayoutBounds(ExtendedContent).X,
-                            AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y + (double)(e.TotalY / 2500),
+                            AbsoluteLayout.GetLayoutBounds(ExtendedContent).Y + delta,
                             AbsoluteLayout.GetLayoutBounds(ExtendedContent).Width,
                             1));
                 }

@@ -161,8 +161,7 @@ namespace MobileInventory.Models
         {
             get
             {
-                var packed = IxShippingDocPackage;
-                if (packed > 0)
+                if (IxShippingDocPackage > 0)
                 {
                     return Color.LightGray;
                 }

@@ -41,8 +41,7 @@ namespace MobileInventory.ViewModels
             {
                 // Claims are fetched inside the try block, so a failure here is logged by the
                 // catch below.
-                List<RoleRuleSclaim> cl = await SecurityStore.GetUserClaims(App.APPGUID);
-                List<RoleRuleSclaim> claims = cl;
+                List<RoleRuleSclaim> claims = await SecurityStore.GetUserClaims(App.APPGUID);
                 // The work runs in a main-thread callback, so exceptions thrown inside it are
                 // caught and logged within the callback.
                 Device.BeginInvokeOnMainThread(async () =>

@@ -862,9 +862,7 @@ namespace MobileInventory.ViewModels
 
             foreach (var lineItem in OrderLines)
             {
-                int _shippedQty = lineItem.ShippedQty;
-
-                if (!_shippedQty.Equals(lineItem.Quantity.Value))
+                if (!lineItem.ShippedQty.Equals(lineItem.Quantity.Value))
                 {
                     _IsDockLineScanVisible = true;
                 }
@@ -943,7 +941,7 @@ namespace MobileInventory.ViewModels
                 if (_shippingLines.Count > 0 && !SelectedDockLineItem.IxItemNavigation.Serialize)
                 {
                     var _shippingLine = _shippingLines.First();
-                    _shippingLine.Quantity = Convert.ToInt32(SelectedDockLineItem.ShippedQty);
+                    _shippingLine.Quantity = SelectedDockLineItem.ShippedQty;
 
                     result = await ShippingLineStore.Update(_shippingLine);
                 }
@@ -962,7 +960,7 @@ namespace MobileInventory.ViewModels
                             IxItem = SelectedDockLineItem.IxItemNavigation.IxItem,
                             IxOrderLine = SelectedDockLineItem.IxOrderLine,
                             IxSerialItem = SelectedDockLineItem.IxItemNavigation.Serialize ? SerialItem.IxSerialItem : (int?)null,
-                            Quantity = Convert.ToInt32(SelectedDockLineItem.ShippedQty),
+                            Quantity = SelectedDockLineItem.ShippedQty,
                             EnteredDate = DateTime.Now
                         };
 
