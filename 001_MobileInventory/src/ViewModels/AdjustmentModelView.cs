@@ -608,8 +608,8 @@ namespace MobileInventory.ViewModels
                            LocationBinItem locationBinItem = await LocationBinItemStore.GetBy(SelectedAdjustmentLocation.IxLocationBin, itemRecord.IxItem);
                            // No stock row exists for this item in the bin, so a new one is created
                            // with the quantity negated. For a qty of 3, BinQty is -3 and
-                           // li.AdjustmentQty becomes -3. Line 569 negates it again, back to 3,
-                           // and copies it to itemAdjustment.Qty, which already held 3.
+                           // li.AdjustmentQty becomes -3. The line after the insert negates it again,
+                           // back to 3, and copies it to itemAdjustment.Qty, which already held 3.
                            if (locationBinItem.IxLocationBinItem <= 0)
                            {  // Bin Record not found
                                 // Create record on field
