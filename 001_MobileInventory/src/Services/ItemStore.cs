@@ -34,10 +34,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            item = JsonConvert.DeserializeObject<Item>(substr);
+                            item = JsonConvert.DeserializeObject<Item>(responseJson);
                         }
                     }
                 }
@@ -66,10 +66,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            item = JsonConvert.DeserializeObject<Item>(substr);
+                            item = JsonConvert.DeserializeObject<Item>(responseJson);
                         }
                     }
                 }
@@ -118,10 +118,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            item = JsonConvert.DeserializeObject<Item>(substr);
+                            item = JsonConvert.DeserializeObject<Item>(responseJson);
                         }
 
                     }
@@ -148,10 +148,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
+                        var responseJson = await r.Content.ReadAsStringAsync();
                         // Unlike the single-item lookups there is no empty-body check, so an empty
                         // success body deserializes to null and null is returned.
-                        result = JsonConvert.DeserializeObject<PagingItem>(substr);
+                        result = JsonConvert.DeserializeObject<PagingItem>(responseJson);
 
                     }
                 }
@@ -177,8 +177,8 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        result = JsonConvert.DeserializeObject<List<Item>>(substr);
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        result = JsonConvert.DeserializeObject<List<Item>>(responseJson);
 
                     }
                 }
@@ -210,10 +210,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<Item>(substr);
+                            result = JsonConvert.DeserializeObject<Item>(responseJson);
                         }
 
                     }
@@ -241,10 +241,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<Item>(substr);
+                            result = JsonConvert.DeserializeObject<Item>(responseJson);
                         }
 
                     }

@@ -30,10 +30,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            item = JsonConvert.DeserializeObject<ItemUpc>(substr);
+                            item = JsonConvert.DeserializeObject<ItemUpc>(responseJson);
                         }
 
                     }
@@ -61,10 +61,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<ItemUpc>(substr);
+                            result = JsonConvert.DeserializeObject<ItemUpc>(responseJson);
                         }
 
                     }
@@ -95,10 +95,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<ItemUpc>(substr);
+                            result = JsonConvert.DeserializeObject<ItemUpc>(responseJson);
                         }
 
                     }

@@ -30,12 +30,12 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
                             // The body is read as a JSON boolean; a success status with an empty
                             // body still returns false.
-                            result = JsonConvert.DeserializeObject<bool>(substr);
+                            result = JsonConvert.DeserializeObject<bool>(responseJson);
                         }
                     }
                 }
@@ -62,10 +62,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            item = JsonConvert.DeserializeObject<List<ExtLocationBinGroupName>>(substr);
+                            item = JsonConvert.DeserializeObject<List<ExtLocationBinGroupName>>(responseJson);
 
                         }
                     }
@@ -94,10 +94,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<LocationBinGroupName>(substr);
+                            result = JsonConvert.DeserializeObject<LocationBinGroupName>(responseJson);
                         }
 
                     }
@@ -124,12 +124,12 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
                             // The reply is read as a boolean, so the updated record itself is not
                             // returned.
-                            result = JsonConvert.DeserializeObject<bool>(substr);
+                            result = JsonConvert.DeserializeObject<bool>(responseJson);
                         }
 
                     }

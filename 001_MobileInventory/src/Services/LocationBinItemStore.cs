@@ -30,12 +30,12 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
                             // Only a success body parsing as JSON true gives true; an empty body
                             // leaves false.
-                            result = JsonConvert.DeserializeObject<bool>(substr);
+                            result = JsonConvert.DeserializeObject<bool>(responseJson);
                         }
 
                     }
@@ -62,10 +62,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<LocationBinItem>(substr);
+                            result = JsonConvert.DeserializeObject<LocationBinItem>(responseJson);
 
                         }
                     }
@@ -92,10 +92,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<List<LocationBinItem>>(substr);
+                            result = JsonConvert.DeserializeObject<List<LocationBinItem>>(responseJson);
 
                         }
                     }
@@ -122,10 +122,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<LocationBinItem>(substr);
+                            result = JsonConvert.DeserializeObject<LocationBinItem>(responseJson);
 
                         }
                     }
@@ -153,10 +153,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<PagingLocationBinItem>(substr);
+                            result = JsonConvert.DeserializeObject<PagingLocationBinItem>(responseJson);
                         }
 
                     }
@@ -183,10 +183,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<List<LocationBinItem>>(substr);
+                            result = JsonConvert.DeserializeObject<List<LocationBinItem>>(responseJson);
                         }
 
                     }
@@ -211,10 +211,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<List<LocationBinItem>>(substr);
+                            result = JsonConvert.DeserializeObject<List<LocationBinItem>>(responseJson);
 
                         }
                     }
@@ -243,10 +243,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<LocationBinItem>(substr);
+                            result = JsonConvert.DeserializeObject<LocationBinItem>(responseJson);
                         }
 
                     }
@@ -275,10 +275,10 @@ namespace MobileInventory.Services
                 {
                     if (r.IsSuccessStatusCode)
                     {
-                        var substr = await r.Content.ReadAsStringAsync();
-                        if (!string.IsNullOrEmpty(substr))
+                        var responseJson = await r.Content.ReadAsStringAsync();
+                        if (!string.IsNullOrEmpty(responseJson))
                         {
-                            result = JsonConvert.DeserializeObject<LocationBinItem>(substr);
+                            result = JsonConvert.DeserializeObject<LocationBinItem>(responseJson);
                         }
 
                     }
