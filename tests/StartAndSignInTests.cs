@@ -44,6 +44,34 @@ namespace Tests
         }
 
         [Fact]
+        public void AStoredBinOutsideTheStoredWarehouseIsLeftOutOfThePagesThatPresetIt()
+        {
+            using var session = new AppSession();
+            session.Run("login admin", "ok", "ok");
+            var keychain = new KeychainStoreN();
+            keychain.AddOrUpdateCredential("admin", App.APPNAME + "_LastSelectedWarehouse", "LastSelectedWarehouse", "2");
+            keychain.AddOrUpdateCredential("admin", App.APPNAME + "_LastSelectedLocationBin", "LastSelectedLocationBin", "5");   // Main's 2-B-1
+            session.Start();
+
+            // None of the pages finds bin 5 among North's bins, and none fails on the main thread.
+            var errors = new System.IO.StringWriter();
+            var stderr = System.Console.Error;
+            System.Console.SetError(errors);
+            try
+            {
+                string screen = session.Run("tap Warehouse", "tap Default");
+                Assert.Contains("picker SelectedWarehouse = \"North Warehouse\"", screen);
+                Assert.Contains("picker SelectedLocationBin = \"\"", screen);
+                session.Run("tap Cancel", "tap Main Menu", "tap Inventory");
+                Assert.Contains("entry txtAisle = \"\"", session.Run("tap Show Location"));
+                Assert.Contains("entry txtAisle = \"\"", session.Run("back", "tap Count"));
+                Assert.Contains("entry txtAisle = \"\"", session.Run("back", "tap Transfers", "tap Manual Xfer", "tap Next"));
+            }
+            finally { System.Console.SetError(stderr); }
+            Assert.DoesNotContain("main thread:", errors.ToString());
+        }
+
+        [Fact]
         public void AKnownUserSignsInToTheMainMenuWithCredentialsAndClaimsStored()
         {
             using var session = new AppSession();

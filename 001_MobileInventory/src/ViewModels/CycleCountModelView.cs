@@ -264,12 +264,14 @@ namespace MobileInventory.ViewModels
                         if (App.IxLocationBin > 0)
                         {
                             // FirstOrDefault returns null when App.IxLocationBin is not in this
-                            // warehouse's bins, and the next line would then throw inside the
-                            // main-thread callback.
+                            // warehouse's bins; the location fields are then left as they are.
                             ExtLocationBin _location = WarehouseBins.Where(wh => wh.IxLocationBin.Equals(App.IxLocationBin)).FirstOrDefault();
-                            LocationAisle = _location.Aisle;
-                            LocationShelf = _location.Shelf;
-                            LocationBin = _location.Bin;
+                            if (_location != null)
+                            {
+                                LocationAisle = _location.Aisle;
+                                LocationShelf = _location.Shelf;
+                                LocationBin = _location.Bin;
+                            }
                         }
                     });
                 }

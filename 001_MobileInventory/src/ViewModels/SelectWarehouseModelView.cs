@@ -43,8 +43,8 @@ namespace MobileInventory.ViewModels
                 if (App.IxLocationBin > 0)
                 {
                     // Queued to the main thread, so the bin is selected after construction
-                    // finishes.
-                    Device.BeginInvokeOnMainThread(async () => await SelectLocationBin(LocationBins.First(wh => wh.IxLocationBin.Equals(App.IxLocationBin))));
+                    // finishes; a bin not among this warehouse's bins selects none.
+                    Device.BeginInvokeOnMainThread(async () => await SelectLocationBin(LocationBins.FirstOrDefault(wh => wh.IxLocationBin.Equals(App.IxLocationBin))));
                 }
             }
             IsLoading = false;

@@ -171,12 +171,14 @@ namespace MobileInventory.ViewModels
                         if (App.IxLocationBin > 0)
                         {
                             // The entry matching App.IxLocationBin is looked up among the bins
-                            // just loaded; the fields below read from it directly.
+                            // just loaded; when it is not among them the fields are left as they are.
                             var warehouseBin = WarehouseBins.Where(wh => wh.IxLocationBin.Equals(App.IxLocationBin)).FirstOrDefault();
-
-                            LocationAisle = warehouseBin.Aisle;
-                            LocationShelf = warehouseBin.Shelf;
-                            LocationBin = warehouseBin.Bin;
+                            if (warehouseBin != null)
+                            {
+                                LocationAisle = warehouseBin.Aisle;
+                                LocationShelf = warehouseBin.Shelf;
+                                LocationBin = warehouseBin.Bin;
+                            }
                         }
                     });
                 }

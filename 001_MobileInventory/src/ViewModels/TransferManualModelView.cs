@@ -450,11 +450,14 @@ namespace MobileInventory.ViewModels
                         Device.BeginInvokeOnMainThread(async () =>
                         {
                             var selected = WarehouseBins.Where(wh => wh.IxLocationBin.Equals(App.IxLocationBin)).FirstOrDefault();
-                            LocationFromAisle = selected.Aisle;
-                            LocationFromShelf = selected.Shelf;
-                            // This writes the backing field, so no change notice is raised for
-                            // LocationFromBin.
-                            _LocationFromBin = selected.Bin;
+                            if (selected != null)
+                            {
+                                LocationFromAisle = selected.Aisle;
+                                LocationFromShelf = selected.Shelf;
+                                // This writes the backing field, so no change notice is raised for
+                                // LocationFromBin.
+                                _LocationFromBin = selected.Bin;
+                            }
                         });
                     }
                 }
