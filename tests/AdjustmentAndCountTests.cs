@@ -2,6 +2,7 @@ using System.Linq;
 using MobileInventory.Views;
 using Plugin.SimpleAudioPlayer;
 using Xunit;
+using zendelor.entity.core.models;
 
 namespace Tests
 {
@@ -86,9 +87,22 @@ namespace Tests
             Assert.True(d.SerialItems.Single(s => s.SerialNumber == 100002).LostInventory);
             Assert.Single(d.ItemAdjustments, a => a.IxItem == 4 && a.Qty == 1);
 
-            session.Run("type txtBin 1", "tap Next", "scan 012345678905", "type txtQuantity 6", "tap OK", "tap Done");   // the next bin, typed
+            // The next bin, typed; its hammers stand in two rows (10 and, on another pallet, 5): the first takes the count.
+            d.LocationBinItems.Add(new LocationBinItem { IxLocationBinItem = 9, IxCompany = 1, IxLocation = 1, IxLocationBin = 1, IxItem = 1, BinQty = 5, PalletId = 2 });
+            session.Run("type txtBin 1", "tap Next", "scan 012345678905", "type txtQuantity 6", "tap OK", "tap Done");
             Assert.Equal(6, d.LocationBinItems.Single(r => r.IxLocationBinItem == 1).BinQty);
+            Assert.Equal(0, d.LocationBinItems.Single(r => r.IxLocationBinItem == 9).BinQty);
+            Assert.Contains(d.ItemAdjustments, a => a.IxItem == 1 && a.IxLocationBin == 1 && a.Qty == -9);
             Assert.Equal(9, d.LocationBinItems.Single(r => r.IxLocationBinItem == 4).BinQty);
+
+            // 1-B-1 holds 4 hammers; a second UPC of theirs, new since the bin was opened, counts for the same row.
+            session.Run("type txtShelf B", "tap Next");
+            d.ItemUpcs.Add(new ItemUpc { IxItemUpc = 7, IxCompany = 1, IxItem = 1, Upc = "012345678936" });
+            Assert.Contains("1. HAMMER01 | 3", session.Run("scan 012345678936", "type txtQuantity 3", "tap OK"));
+            Assert.Contains("1. HAMMER01 | 5", session.Run("scan 012345678905", "type txtQuantity 2", "tap OK"));
+            session.Run("tap Done");
+            Assert.Equal(5, d.LocationBinItems.Where(r => r.IxLocationBin == 3 && r.IxItem == 1).Sum(r => r.BinQty));
+            Assert.Contains(d.ItemAdjustments, a => a.IxItem == 1 && a.IxLocationBin == 3 && a.Qty == 1);
             session.Run("tap Cancel", "tap Show Location");
             Bin(session, "1", "A", "2");
             Assert.Contains("2. DRILL18V | 1", session.Run(""));   // the lost serial no longer counts there

@@ -538,9 +538,14 @@ namespace MobileInventory.ViewModels
                     SerialItem _SerialItem = null;
                     // Reached for a scan that matches nothing in the bin. The item is looked up by
                     // IxItem, so an item that is listed here but is known under another UPC or
-                    // serial gets the new UPC or serial added to it instead of a second row.
+                    // serial gets the new UPC or serial, and the count, added to it instead of a
+                    // second row.
                     ExtItem _NewItem = LocationBinItems.Where(i => i.IxItem.Equals(Item.IxItem)).FirstOrDefault();
-                    if (_NewItem == null)
+                    if (_NewItem != null)
+                    {
+                        _NewItem.Quantity += CountQuantity;
+                    }
+                    else
                     {
                         _NewItem = new ExtItem(Item)
                         {
@@ -643,9 +648,10 @@ namespace MobileInventory.ViewModels
                     {
                         if(_Item.LocationBinItems.Count>0)
                         {
-                            // When several bin rows exist, only the last row's difference ends up
-                            // in the adjustment. The full item Quantity is written to each row.
+                            // When several bin rows exist, the first takes the whole count and the
+                            // rest 0, and the adjustment sums each row's difference.
                             int AjustmentQuantity = 0;
+                            int UnassignedQuantity = _Item.Quantity;
                             foreach (LocationBinItem _binItem in _Item.LocationBinItems)
                             {
                                 if (_binItem.IxLocationBinItem > 0)
@@ -655,9 +661,11 @@ namespace MobileInventory.ViewModels
                                     {
                                         // The difference between the counted and stored quantity.
                                         // For example, counted 7 against a stored 10 gives -3. The
-                                        // stored value is then overwritten with the count.
-                                        AjustmentQuantity = _Item.Quantity - _item.BinQty;
-                                        _item.BinQty = _Item.Quantity;
+                                        // stored value is then overwritten with the count, or with 0
+                                        // in a row after the first.
+                                        AjustmentQuantity += UnassignedQuantity - _item.BinQty;
+                                        _item.BinQty = UnassignedQuantity;
+                                        UnassignedQuantity = 0;
                                         await LocationBinItemStore.Update(_item);
                                     }
                                 }
@@ -668,12 +676,13 @@ namespace MobileInventory.ViewModels
                                         IxLocation = _binItem.IxLocation,
                                         IxLocationBin = _binItem.IxLocationBin,
                                         IxItem = _binItem.IxItem,
-                                        BinQty = _Item.Quantity
+                                        BinQty = UnassignedQuantity
                                     };
                                     await LocationBinItemStore.Insert(_item);
-                                    // A new bin row has no stored quantity, so the whole count is
-                                    // the adjustment.
-                                    AjustmentQuantity = _Item.Quantity;
+                                    // A new bin row has no stored quantity, so what it takes of the
+                                    // count is all adjustment.
+                                    AjustmentQuantity += UnassignedQuantity;
+                                    UnassignedQuantity = 0;
                                 }
                             }
                             ItemAdjustment _itemAdjustment = new ItemAdjustment
