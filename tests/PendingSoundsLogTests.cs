@@ -33,6 +33,7 @@ namespace Tests
         public void PendingItemsShowFiveAtATimeAndASavedItemLeavesTheList()
         {
             using var session = SignedIn();
+            session.Data.ItemPrices.Add(new zendelor.entity.core.models.ItemPrice { IxItemPrice = 3, IxItem = 7, Price = 12, EffectiveDate = System.DateTime.Now.AddMonths(1) });   // not yet in effect
             string first = session.Run("tap Pending Items");
             Assert.Contains("5. NEWPART05", first);
             Assert.DoesNotContain("NEWPART06", first);
@@ -48,7 +49,7 @@ namespace Tests
             Assert.False(item.AdditionalInfoRequired);
             Assert.Equal((7.5, "Steel bracket"), ((double)item.MarketCost, item.Description));
             Assert.Equal(3, data.ItemCategories.Single(c => c.IxItem == 7).IxCategory);
-            Assert.Equal(9.25m, (decimal)data.ItemPrices.Single(p => p.IxItem == 7).Price);
+            Assert.Equal(new[] { 12m, 9.25m }, data.ItemPrices.Where(p => p.IxItem == 7).Select(p => (decimal)p.Price));   // a new price in effect now
         }
 
         [Fact]

@@ -383,11 +383,13 @@ namespace MobileInventory.ViewModels
                 if (lstItemPrices.Count > 0)
                 {
                     // Picks the latest price already in effect. A price whose EffectiveDate is
-                    // later than now is ignored.
+                    // later than now is ignored; if every price is future-dated none is selected,
+                    // and saving inserts a new price.
                     SelectedItemPrice = lstItemPrices.Where(ip => ip.EffectiveDate <= DateTime.Now).OrderByDescending(i => i.EffectiveDate).FirstOrDefault();
-                    // If every price is future-dated, the selection is null and reading Price
-                    // throws.
-                    ItemPrice = (float)SelectedItemPrice.Price;
+                    if (SelectedItemPrice != null)
+                    {
+                        ItemPrice = (float)SelectedItemPrice.Price;
+                    }
                 }
                 var lstItemCategories = await ItemCategoryStore.GetBy(SelectedPendingItem.IxItem);
                 // The detail page opens only when the item has at least one category; otherwise
