@@ -149,7 +149,7 @@ namespace Server
             app.MapGet(I + "/LocationBin/Get/{id:int}", (int id) => One(bin(id)));
 
             // ---- items
-            app.MapGet(I + "/Item/GetBy{id:int}", (int id) => One(item(id)));
+            app.MapGet(I + "/Item/GetBy/{id:int}", (int id) => One(item(id)));
             app.MapGet(I + "/Item/{itemNumber}", (string itemNumber) =>
                 One(d.Items.FirstOrDefault(i => i.ItemNumber == itemNumber) is Item i ? Db.Row<Item>(i) : null));
             app.MapGet(I + "/Item/GetBySerial/{serialNumber:long}", (long serialNumber) =>

@@ -60,9 +60,7 @@ namespace MobileInventory.Services
             try
             {
                 Client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("JWT", App.AuthHeader);
-                // The route has no slash between GetBy and the id, so IxItem 42 requests
-                // .../Item/GetBy42.
-                using (var r = await Client.GetAsync($"{App.VNEXTDATASERVICEPATH}/Api/Inventory/Item/GetBy{IxItem}"))
+                using (var r = await Client.GetAsync($"{App.VNEXTDATASERVICEPATH}/Api/Inventory/Item/GetBy/{IxItem}"))
                 {
                     if (r.IsSuccessStatusCode)
                     {
