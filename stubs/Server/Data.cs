@@ -133,7 +133,7 @@ namespace Server
 
     public class PagingLocationBinItem
     {
-        public List<ExtItem> Items { get; set; }
+        public List<LocationBinItem> Items { get; set; }
         public int Total { get; set; }
     }
 

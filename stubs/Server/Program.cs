@@ -239,11 +239,11 @@ namespace Server
             app.MapGet(I + "/LocationBinItem/GetLocationBinItem/{ixBin:int}", (int ixBin) => d.LocationBinItems.Where(r => r.IxLocationBin == ixBin).Select(stock).ToList());
             app.MapGet(I + "/LocationBinItem/GetLocationBinItem/{ixBin:int}/{ixItem:int}", (int ixBin, int ixItem) =>
                 One(d.LocationBinItems.FirstOrDefault(r => r.IxLocationBin == ixBin && r.IxItem == ixItem) is LocationBinItem r ? stock(r) : null));
-            app.MapGet(I + "/LocationBinItem/GetLocationBinItemBy/{page:int}/{size:int}/{flag:bool}", (HttpContext c, int page, int size, bool flag) =>
+            app.MapGet(I + "/LocationBinItem/GetLocationBinItemBy/{page:int}/{size:int}/{flag:bool}", (int page, int size, bool flag) =>
             {
-                // Stocked items whose AdditionalInfoRequired is flag, a page of them (counted from 1) and their number.
-                var all = d.Items.Where(i => i.AdditionalInfoRequired == flag && d.LocationBinItems.Any(r => r.IxItem == i.IxItem)).ToList();
-                return new PagingLocationBinItem { Items = all.Skip((Math.Max(page, 1) - 1) * size).Take(size).Select(i => ext(c, i)).ToList(), Total = all.Count };
+                // Stock rows of items whose AdditionalInfoRequired is flag, a page of them (counted from 1) and their number.
+                var all = d.LocationBinItems.Where(r => d.Items.Any(i => i.IxItem == r.IxItem && i.AdditionalInfoRequired == flag)).ToList();
+                return new PagingLocationBinItem { Items = all.Skip((Math.Max(page, 1) - 1) * size).Take(size).Select(stock).ToList(), Total = all.Count };
             });
             app.MapGet(I + "/LocationBinItem/GetLocationBinItemBy/{flag:bool}", (bool flag) =>
                 d.LocationBinItems.Where(r => d.Items.Any(i => i.IxItem == r.IxItem && i.AdditionalInfoRequired == flag)).Select(stock).ToList());

@@ -201,7 +201,7 @@ namespace MobileInventory.Models
     }
     public class PagingLocationBinItem
     {
-        public List<ExtItem> Items { get; set; }
+        public List<LocationBinItem> Items { get; set; }
         public int Total { get; set; }
     }
 
