@@ -461,7 +461,8 @@ namespace MobileInventory
 
         /// <summary>
         /// A word whose file fails to load or play is skipped, and the remaining words are still
-        /// tried.
+        /// tried. Each word after the first waits until the one before has played to its end, as
+        /// a Load on the shared player stops what it plays.
         /// </summary>
         public static void PlayAlpha(List<string> Words)
         {
@@ -470,6 +471,7 @@ namespace MobileInventory
                 try
                 {
                     var player = CrossSimpleAudioPlayer.Current;
+                    while (x > 0 && player.IsPlaying) Task.Delay(50).Wait();
                     player.Load(Words[x] + ".wav");
                     player.Play();
                 }

@@ -10,6 +10,8 @@ namespace Plugin.SimpleAudioPlayer
         bool Load(string fileName);
 
         void Play();
+
+        bool IsPlaying { get; }
     }
 
     public static class CrossSimpleAudioPlayer
@@ -36,6 +38,9 @@ namespace Plugin.SimpleAudioPlayer
                 lock (Played) Played.Add(loaded);
                 Console.WriteLine("play " + loaded);
             }
+
+            // A sound has played to its end when Play returns.
+            public bool IsPlaying => false;
         }
     }
 }
